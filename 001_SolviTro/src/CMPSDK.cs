@@ -598,7 +598,7 @@ namespace SolviTro {
 				}
                 Preferences.Remove ("SolviTro_savedConsentKeys");
                 Preferences.Remove ("SolviTro_DidCollectConsentFromBanner");
-                Preferences.Remove ("SolviTroConsentLoggingIdentifier");
+                Preferences.Remove ("SolviTro_ConsentLoggingIdentifier");
                 Preferences.Remove ("SolviTro_LastReconsentDate");
                 Preferences.Remove ("SolviTro_SendQueue");
                 Preferences.Remove ("SolviTro_SavedConsentReceipt");
@@ -1135,7 +1135,7 @@ namespace SolviTro {
                     group ["isReadOnly"] = false;
                     var groupcustomGroupId = group.GetValue ("CustomGroupId").ToString ();
                     var controlState = group.GetValue ("Status").ToString ().ToLower ().Equals ("active") ? 1 : 0;
-                    group ["uiControlState"] = Preferences.Get (groupcustomGroupId, controlState);
+                    group ["uiControlState"] = Preferences.Get ("SolviTro_" + groupcustomGroupId, controlState);
                     if (!(group.GetValue ("IsIabPurpose").ToObject <bool> ())) {
                         if (group.GetValue ("Status").ToString ().ToLower ().Equals ("always active")) {
                             group ["isReadOnly"] = true;
@@ -1485,7 +1485,7 @@ namespace SolviTro {
                                 if (status == "WITHDRAWN" || status == "ACTIVE" || status == "OPT_OUT") {
                                     var optanonGroupIdToUpdate = getOptanonGroupIdFromPurposeID (purposeID, Groups);
                                     if (optanonGroupIdToUpdate.Length > 0) {
-                                        var keyName = "SolviTro_" + optanonGroupIdToUpdate;
+                                        var keyName = "SolviTro_" + Groups.First (g => g ["OptanonGroupId"].ToString ().Equals (optanonGroupIdToUpdate)) ["CustomGroupId"];
                                         Preferences.Set (keyName, status == "ACTIVE" ? 1 : 0);
                                         if (!savedConsentKeys.Contains (keyName)) {
                                             savedConsentKeys.Add (keyName);
