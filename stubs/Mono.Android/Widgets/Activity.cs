@@ -1,5 +1,5 @@
 // Stands in for the parts of Android.App.Activity that the host and the app call (Mono.Android): the host
-// (stubs/Android.Launcher) attaches the Application and creates the activity as Android's ActivityThread does.
+// (stubs/Android.Launcher) attaches the Application, creates and starts the activity as Android's ActivityThread does.
 using System;
 using System.Runtime.CompilerServices;
 using Android.OS;
@@ -16,7 +16,13 @@ namespace Android.App
 
 		internal void PerformCreate (Bundle savedInstanceState) => OnCreate (savedInstanceState);
 
+		internal void PerformStart () => OnStart ();
+
 		protected virtual void OnCreate (Bundle savedInstanceState)
+		{
+		}
+
+		protected virtual void OnStart ()
 		{
 		}
 	}
