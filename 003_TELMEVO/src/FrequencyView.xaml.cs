@@ -439,23 +439,23 @@ namespace TELMEVO
 
         void ULFrequencyEntry_Focused(object sender, FocusEventArgs e)
         {
-            ULFrequencyEntry.SetBinding(Entry.TextProperty, new Binding() { Path = "ULFrequency", StringFormat = "{0:0.00}", Mode = BindingMode.OneWay });
+            ULFrequencyEntry.SetBinding(Entry.TextProperty, new Binding() { Path = "ULFrequency", StringFormat = "{0:0.00}", Mode = BindingMode.TwoWay });
         }
 
         void ULFrequencyEntry_Unfocused(object sender, FocusEventArgs e)
         {
-            ULFrequencyEntry.SetBinding(Entry.TextProperty, new Binding() { Path = "ULFrequency", StringFormat = "{0:0.00} MHz", Mode = BindingMode.TwoWay });
+            ULFrequencyEntry.SetBinding(Entry.TextProperty, new Binding() { Path = "ULFrequency", StringFormat = "{0:0.00} MHz", Mode = BindingMode.OneWay });
         }
 
         void DLFrequencyEntry_Focused(object sender, FocusEventArgs e)
         {
-            DLFrequencyEntry.SetBinding(Entry.TextProperty, new Binding() { Path = "DLFrequency", StringFormat = "{0:0.00}", Mode = BindingMode.OneWay });
+            DLFrequencyEntry.SetBinding(Entry.TextProperty, new Binding() { Path = "DLFrequency", StringFormat = "{0:0.00}", Mode = BindingMode.TwoWay });
         }
 
 
         void DLFrequencyEntry_Unfocused(object sender, FocusEventArgs e)
         {
-            DLFrequencyEntry.SetBinding(Entry.TextProperty, new Binding() { Path = "DLFrequency", StringFormat = "{0:0.00} MHz", Mode = BindingMode.TwoWay });
+            DLFrequencyEntry.SetBinding(Entry.TextProperty, new Binding() { Path = "DLFrequency", StringFormat = "{0:0.00} MHz", Mode = BindingMode.OneWay });
         }
 
         void DownReleased(object sender, EventArgs e)

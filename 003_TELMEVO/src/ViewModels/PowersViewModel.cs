@@ -55,6 +55,7 @@ namespace TELMEVO.ViewModels
                     return;
                 selectedSegment = value;
                 NotifyPropertyChanged("Content");
+                NotifyPropertyChanged("SelectedSegment");
             }
         }
 

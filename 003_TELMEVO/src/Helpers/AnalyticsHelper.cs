@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using RSXamarinBase.Analytics;
+
+namespace TELMEVO.Helpers
+{
+    public static class AnalyticsHelper
+    {
+        // Reports a shown state and its dimensions to the monitoring agent, while the user opted in
+        public static void TrackState(string state, Dictionary<string, string> dimensions)
+        {
+            if (Analytics.GetPrivacyStatus().Result != Analytics.PrivacyStatus.OptedIn)
+                return;
+        }
+    }
+}

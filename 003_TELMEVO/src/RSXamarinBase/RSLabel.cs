@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace RSXamarinBase.Views.Controls
+{
+    public class RSLabel : Label
+    {
+    }
+}
