@@ -1,0 +1,46 @@
+using System.Diagnostics;
+using System.Net.Sockets;
+
+namespace TELMEVO.Tests;
+
+// Makes sure the consent backend stand-in (stubs/CmpServer) answers on 127.0.0.1:5731: when the port is closed,
+// starts the built server (copied next to the tests by its ProjectReference) as a child process, ended with the tests.
+public static class CmpServerFixture
+{
+    public const int Port = 5731;
+    public static readonly string BaseUrl = $"http://127.0.0.1:{Port}";
+    public static readonly string DomainDataUrl = BaseUrl + "/bannersdk/v2/applicationdata";
+    static readonly object gate = new();
+
+    public static void EnsureStarted()
+    {
+        lock (gate)
+        {
+            if (Answers())
+                return;
+            var host = Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet";
+            var server = Process.Start(host, [Path.Combine(AppContext.BaseDirectory, "CmpServer.dll"), Port.ToString()]);
+            AppDomain.CurrentDomain.ProcessExit += (_, _) => server.Kill();
+            for (var waited = 0; !Answers(); waited += 100)
+            {
+                if (server.HasExited || waited > 30000)
+                    throw new InvalidOperationException($"stubs/CmpServer did not start on port {Port}");
+                Thread.Sleep(100);
+            }
+        }
+    }
+
+    static bool Answers()
+    {
+        try
+        {
+            using var client = new TcpClient();
+            client.Connect("127.0.0.1", Port);
+            return true;
+        }
+        catch (SocketException)
+        {
+            return false;
+        }
+    }
+}
