@@ -5,7 +5,6 @@ namespace TELMEVO.Droid
     /// <summary>
     /// Resource
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.0.93")]
     public partial class Resource
     {
         /// <summary>

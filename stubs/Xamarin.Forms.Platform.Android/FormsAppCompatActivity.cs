@@ -37,7 +37,11 @@ namespace Xamarin.Forms.Platform.Android
 
         void CreateRenderer(Element element)
         {
-            if (!(element is VisualElement view) || Platform.GetRenderer(view) != null)
+            if (!(element is VisualElement view))
+                return;
+            // every element shows natively, those without a registration through Xamarin.Forms' own renderers
+            view.IsPlatformEnabled = true;
+            if (Platform.GetRenderer(view) != null)
                 return;
             var rendererType = Registrar.Registered.GetHandlerTypeForObject(view);
             if (rendererType == null)

@@ -10,7 +10,9 @@ using TELMEVO.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Android.Runtime;
+using RadioButton = Android.Widget.RadioButton;
 
+[assembly: ExportRenderer(typeof(RsSegmentedControl), typeof(TELMEVO.Droid.CustomRenderer.RSSegmentedControlRenderer))]
 namespace TELMEVO.Droid.CustomRenderer
 {
     public class RSSegmentedControlRenderer : ViewRenderer<RsSegmentedControl, RadioGroup>, RadioGroup.IOnCheckedChangeListener

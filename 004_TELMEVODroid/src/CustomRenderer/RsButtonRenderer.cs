@@ -6,6 +6,7 @@ using TELMEVO.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(RsButton), typeof(TELMEVO.Droid.CustomRenderer.RsButtonRenderer))]
 namespace TELMEVO.Droid.CustomRenderer
 {
     public class RsButtonRenderer : ButtonRenderer

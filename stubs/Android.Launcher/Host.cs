@@ -1,0 +1,223 @@
+// Stands in for the Android host's part of starting an app (the launcher and ActivityThread): it creates the
+// Application, creates and starts the activity marked MainLauncher, and shows its window. Here the window is
+// written out: what the shown pages display as lines of text (titles, toolbar items, texts, list items, the
+// native views of renderers) and each SKCanvasView as a PNG; a tap reaches the first thing showing the text.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Android.App;
+using SkiaSharp;
+using SkiaSharp.Views.Forms;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using AView = Android.Views.View;
+using AViewGroup = Android.Views.ViewGroup;
+
+namespace Android.Launcher
+{
+    public class Host
+    {
+        // the screen, in Forms units (dp)
+        static readonly Rectangle Screen = new Rectangle(0, 0, 360, 640);
+
+        readonly string canvasFolder;
+        int shown;
+
+        public Host(string canvasFolder)
+        {
+            this.canvasFolder = canvasFolder;
+        }
+
+        public Activity Activity { get; private set; }
+
+        // The activity marked MainLauncher in the assemblies built for Android beside this host.
+        public Activity Start()
+        {
+            var activityType = Directory.GetFiles(AppContext.BaseDirectory, "*.dll")
+                .Select(Assembly.LoadFrom)
+                .Where(a => a.GetReferencedAssemblies().Any(r => r.Name == "Mono.Android"))
+                .SelectMany(a => a.GetTypes())
+                .First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
+            Activity = (Activity)Activator.CreateInstance(activityType);
+            Activity.Attach(new Android.App.Application());
+            Activity.PerformCreate(null);
+            Activity.PerformStart();
+            return Activity;
+        }
+
+        // What the shown page displays, a line each; writes its canvases as PNGs.
+        public List<string> Show()
+        {
+            shown++;
+            var items = Items();
+            int canvases = 0;
+            foreach (var item in items.Where(i => i.Canvas != null))
+                item.Line = new string(' ', item.Depth * 2) + "<canvas " + WritePng(item.Canvas, $"screen{shown}-canvas{++canvases}.png") + ">";
+            return items.Select(i => i.Line).ToList();
+        }
+
+        // Taps the first thing shown (list item, button, toolbar item) that shows the text.
+        public bool Tap(string text)
+        {
+            var item = Items().FirstOrDefault(i => i.Tap != null && i.Text == text);
+            item?.Tap();
+            return item != null;
+        }
+
+        class Item
+        {
+            public int Depth;
+            public string Line;
+            public string Text;
+            public Action Tap;
+            public SKCanvasView Canvas;
+        }
+
+        List<Item> Items()
+        {
+            var items = new List<Item>();
+            AddPage(items, Xamarin.Forms.Application.Current.MainPage, 0);
+            return items;
+        }
+
+        static void Add(List<Item> items, int depth, string line, string text = null, Action tap = null) =>
+            items.Add(new Item { Depth = depth, Line = new string(' ', depth * 2) + line, Text = text, Tap = tap });
+
+        void AddPage(List<Item> items, Page page, int depth)
+        {
+            switch (page)
+            {
+                case FlyoutPage flyoutPage:
+                    AddPage(items, flyoutPage.Flyout, depth);
+                    AddPage(items, flyoutPage.Detail, depth);
+                    return;
+                case NavigationPage navigationPage:
+                    AddPage(items, navigationPage.CurrentPage, depth);
+                    return;
+            }
+            Add(items, depth, "# " + page.Title);
+            foreach (var toolbarItem in page.ToolbarItems)
+                Add(items, depth + 1, $"[{toolbarItem.Text}]", toolbarItem.Text, ((IMenuItemController)toolbarItem).Activate);
+            if (page is ContentPage contentPage && contentPage.Content != null)
+            {
+                if (page.Bounds != Screen)
+                    page.Layout(Screen);
+                AddView(items, contentPage.Content, depth + 1);
+            }
+        }
+
+        void AddView(List<Item> items, View view, int depth)
+        {
+            if (!view.IsVisible)
+                return;
+            if (Platform.GetRenderer(view)?.View is AView nativeView)
+            {
+                AddNative(items, nativeView, depth);
+                return;
+            }
+            switch (view)
+            {
+                case Label label:
+                    Add(items, depth, label.FormattedText?.ToString() ?? label.Text);
+                    break;
+                case Xamarin.Forms.Button button:
+                    Add(items, depth, $"[{button.Text}]", button.Text, ((IButtonController)button).SendClicked);
+                    break;
+                case InputView input:
+                    Add(items, depth, $"[{input.GetValue(Entry.TextProperty) ?? input.Placeholder}]");
+                    break;
+                case SKCanvasView canvas:
+                    items.Add(new Item { Depth = depth, Canvas = canvas });
+                    break;
+                case ListView list:
+                    AddList(items, list, depth);
+                    break;
+                case ContentView contentView when contentView.Content != null:
+                    AddView(items, contentView.Content, depth);
+                    break;
+                case ScrollView scrollView when scrollView.Content != null:
+                    AddView(items, scrollView.Content, depth);
+                    break;
+                case Layout<View> layout:
+                    foreach (var child in layout.Children)
+                        AddView(items, child, depth);
+                    break;
+            }
+        }
+
+        void AddList(List<Item> items, ListView list, int depth)
+        {
+            if (!list.IsGroupingEnabled)
+            {
+                for (int i = 0; i < list.TemplatedItems.Count; i++)
+                {
+                    int index = i;
+                    AddCell(items, list.TemplatedItems[i], depth, () => list.NotifyRowTapped(index, list.TemplatedItems[index]));
+                }
+                return;
+            }
+            for (int g = 0; g < list.TemplatedItems.Count; g++)
+            {
+                var group = ((ITemplatedItemsList<Cell>)list.TemplatedItems).GetGroup(g);
+                if (group.HeaderContent != null)
+                    AddCell(items, group.HeaderContent, depth, null, "## ");
+                for (int i = 0; i < group.Count; i++)
+                {
+                    int groupIndex = g, inGroupIndex = i;
+                    AddCell(items, group[i], depth + 1, () => list.NotifyRowTapped(groupIndex, inGroupIndex, group[inGroupIndex]));
+                }
+            }
+        }
+
+        void AddCell(List<Item> items, Cell cell, int depth, Action tap, string prefix = "- ")
+        {
+            switch (cell)
+            {
+                case TextCell textCell:
+                    Add(items, depth, prefix + textCell.Text + (string.IsNullOrEmpty(textCell.Detail) ? "" : $" ({textCell.Detail})"), textCell.Text, tap);
+                    break;
+                case ViewCell viewCell:
+                    AddView(items, viewCell.View, depth);
+                    break;
+            }
+        }
+
+        // a renderer's native view: its texts, a radio button with its state
+        static void AddNative(List<Item> items, AView view, int depth)
+        {
+            switch (view)
+            {
+                case Android.Widget.RadioButton radio:
+                    var state = !radio.Enabled ? "-" : radio.Checked ? "x" : " ";
+                    Add(items, depth, $"({state}) {radio.Text}", radio.Text, () => radio.PerformClick());
+                    break;
+                case Android.Widget.TextView textView:
+                    Add(items, depth, textView is Android.Widget.Button ? $"[{textView.Text}]" : textView.Text);
+                    break;
+                case AViewGroup group:
+                    for (int i = 0; i < group.ChildCount; i++)
+                        AddNative(items, group.GetChildAt(i), depth);
+                    break;
+            }
+        }
+
+        string WritePng(SKCanvasView canvas, string name)
+        {
+            var path = Path.Combine(canvasFolder, name);
+            EventHandler<SKPaintSurfaceEventArgs> write = (sender, e) =>
+            {
+                using (var image = e.Surface.Snapshot())
+                using (var data = image.Encode(SKEncodedImageFormat.Png, 100))
+                using (var file = File.Create(path))
+                    data.SaveTo(file);
+            };
+            // after the view's own painting
+            canvas.PaintSurface += write;
+            canvas.InvalidateSurface();
+            canvas.PaintSurface -= write;
+            return File.Exists(path) ? name : "not painted " + canvas.Bounds + " " + ((View)canvas.Parent).Bounds + " " + canvas.Parent.Parent.GetType();
+        }
+    }
+}
