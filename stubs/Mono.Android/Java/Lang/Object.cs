@@ -1,6 +1,7 @@
 // Stands in for Java.Lang.Object of Mono.Android: a managed peer holding the handle of its "Java" object in
 // JavaHost; GetObject<T> returns the existing peer or wraps the handle in the type TypeManager finds.
 using System;
+using System.Reflection;
 using Android.Runtime;
 using Java.Interop;
 
@@ -58,9 +59,12 @@ namespace Java.Lang
 			var t = TypeManager.GetJavaToManagedType (o.ClassName);
 			if (t == null || !type.IsAssignableFrom (t))
 				t = type;
-			if (t.IsInterface || t.IsAbstract)
-				t = t.Assembly.GetType (t.FullName + "Invoker") ?? throw new InvalidCastException ($"No invoker for {t.FullName}.");
-			return (IJavaObject) Activator.CreateInstance (t, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+			if (t.IsInterface || t.IsAbstract) {
+				var invoker = t.GetCustomAttribute<RegisterAttribute> (false)?.Connector;
+				t = t.Assembly.GetType (string.IsNullOrEmpty (invoker) ? t.FullName + "Invoker" : invoker.Replace ('/', '+'))
+					?? throw new InvalidCastException ($"No invoker for {t.FullName}.");
+			}
+			return (IJavaObject) Activator.CreateInstance (t, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null, new object [] { handle, transfer }, null);
 		}
 

@@ -174,7 +174,7 @@ namespace Prisatix.Xamarin.Binding.Android
 			}
 		}
 
-		public Configuration Configuration
+		public unsafe Configuration Configuration
 		{
 			[Register("getConfiguration", "()Lcom/prisatix/android/agent/conf/Configuration;", "")]
 			get
@@ -184,7 +184,7 @@ namespace Prisatix.Xamarin.Binding.Android
 			}
 		}
 
-		public Context Context
+		public unsafe Context Context
 		{
 			[Register("getContext", "()Landroid/content/Context;", "")]
 			get
@@ -198,7 +198,7 @@ namespace Prisatix.Xamarin.Binding.Android
 		/// Each read calls the Java getInstance again instead of caching a wrapper on the managed
 		/// side.
 		/// </summary>
-		public static AdkSettings Instance
+		public static unsafe AdkSettings Instance
 		{
 			[Register("getInstance", "()Lcom/prisatix/android/agent/AdkSettings;", "")]
 			get
@@ -208,7 +208,7 @@ namespace Prisatix.Xamarin.Binding.Android
 			}
 		}
 
-		public ServerConfiguration ServerConfiguration
+		public unsafe ServerConfiguration ServerConfiguration
 		{
 			[Register("getServerConfiguration", "()Lcom/prisatix/android/agent/conf/ServerConfiguration;", "")]
 			get
@@ -218,7 +218,7 @@ namespace Prisatix.Xamarin.Binding.Android
 			}
 		}
 
-		public SessionSplitConfiguration SessionSplitConfiguration
+		public unsafe SessionSplitConfiguration SessionSplitConfiguration
 		{
 			[Register("getSessionSplitConfiguration", "()Lcom/prisatix/android/agent/conf/SessionSplitConfiguration;", "")]
 			get

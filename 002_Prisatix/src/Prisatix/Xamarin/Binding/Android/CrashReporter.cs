@@ -14,7 +14,7 @@ namespace Prisatix.Xamarin.Binding.Android
 		static Delegate cb_notifyJavaCrash_Ljava_lang_Thread_Ljava_lang_Throwable_;
 		static Delegate cb_reportCrash_Ljava_lang_Thread_Ljava_lang_Throwable_Lcom_prisatix_android_agent_data_Session_I;
 
-		protected static bool HasCrashed {
+		protected static unsafe bool HasCrashed {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.prisatix.android.agent']/class[@name='CrashReporter']/method[@name='hasCrashed' and count(parameter)=0]"
 			[global::Android.Runtime.RegisterAttribute("hasCrashed", "()Z", "")]
 			get {

@@ -413,6 +413,8 @@ namespace Com.Prisatix.Android.Lifecycle.Activitytracking
 	}
 }
 
+// Built from Lifecycle/Appstart/IAppStartActionObserver.cs and IAppStartAggregator.cs, which hold their invokers too.
+#if APPSTART_INTERFACES_HERE
 namespace Com.Prisatix.Android.Lifecycle.Appstart
 {
 	/// <summary>
@@ -451,6 +453,7 @@ namespace Com.Prisatix.Android.Lifecycle.Appstart
 		Com.Prisatix.Android.Useraction.IUserAction DetermineUserAction (string p0, Com.Prisatix.Android.Agent.Measurement.MeasurementPoint p1);
 	}
 }
+#endif
 
 namespace Com.Prisatix.Android.Lifecycle.Appstate
 {

@@ -37,12 +37,12 @@ namespace Prisatix.Xamarin.Binding.Android.Conf {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.prisatix.android.agent.conf']/class[@name='Configuration']/field[@name='agentStateListenerFactory']"
 		[Register ("agentStateListenerFactory")]
-		public global::Prisatix.Xamarin.Binding.Android.Conf.IAgentStateListenerFactory AgentStateListenerFactory {
+		public global::Prisatix.Xamarin.Binding.Android.IAgentStateListenerFactory AgentStateListenerFactory {
 			get {
 				// GetObjectValue returns a new local reference. TransferLocalRef hands that
 				// reference to GetObject, which takes it over while it wraps the Java object as
 				// the managed interface, so this getter needs no delete of its own.
-				return global::Java.Lang.Object.GetObject<global::Prisatix.Xamarin.Binding.Android.Conf.IAgentStateListenerFactory> (_members.InstanceFields.GetObjectValue ("agentStateListenerFactory.Lcom/prisatix/android/agent/AgentStateListenerFactory;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Prisatix.Xamarin.Binding.Android.IAgentStateListenerFactory> (_members.InstanceFields.GetObjectValue ("agentStateListenerFactory.Lcom/prisatix/android/agent/AgentStateListenerFactory;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// ToLocalJniHandle creates a local reference owned by this setter, and that is why

@@ -1,0 +1,20 @@
+// Stands in for Java.Net.HttpURLConnection of Mono.Android (java.net.HttpURLConnection): plain Java objects of the JavaHost stand-in,
+// with only the members the project calls.
+using System;
+using Android.Runtime;
+
+namespace Java.Net
+{
+	[Register ("java/net/HttpURLConnection", DoNotGenerateAcw = true)]
+	public abstract class HttpURLConnection : Java.Lang.Object
+	{
+		protected HttpURLConnection ()
+		{
+		}
+
+		protected HttpURLConnection (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,20 @@
+// Stands in for Java.Security.Cert.X509Certificate of Mono.Android (java.security.cert.X509Certificate): plain Java objects of the JavaHost stand-in,
+// with only the members the project calls.
+using System;
+using Android.Runtime;
+
+namespace Java.Security.Cert
+{
+	[Register ("java/security/cert/X509Certificate", DoNotGenerateAcw = true)]
+	public abstract class X509Certificate : Java.Lang.Object
+	{
+		protected X509Certificate ()
+		{
+		}
+
+		protected X509Certificate (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}
