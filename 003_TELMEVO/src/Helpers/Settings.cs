@@ -27,6 +27,6 @@ namespace TELMEVO.Helpers
         };
 
         // The consent category that allows analytics
-        public static string AnalyticsCategory { get; set; } = "C0002";
+        public static string AnalyticsCategory { get; set; } = "C0005";
     }
 }
