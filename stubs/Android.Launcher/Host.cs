@@ -36,9 +36,7 @@ namespace Android.Launcher
         public Activity Start()
         {
             var activityType = Directory.GetFiles(AppContext.BaseDirectory, "*.dll")
-                .Select(Assembly.LoadFrom)
-                .Where(a => a.GetReferencedAssemblies().Any(r => r.Name == "Mono.Android"))
-                .SelectMany(a => a.GetTypes())
+                .SelectMany(AndroidTypes)
                 .First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             Activity = (Activity)Activator.CreateInstance(activityType);
             Activity.Attach(new Android.App.Application());
@@ -47,8 +45,21 @@ namespace Android.Launcher
             return Activity;
         }
 
+        static IEnumerable<Type> AndroidTypes(string file)
+        {
+            try
+            {
+                var assembly = Assembly.LoadFrom(file);
+                return assembly.GetReferencedAssemblies().Any(r => r.Name == "Mono.Android") ? assembly.GetTypes() : Type.EmptyTypes;
+            }
+            catch (BadImageFormatException)
+            {
+                return Type.EmptyTypes;
+            }
+        }
+
         // What the shown page displays, a line each; writes its canvases as PNGs.
-        public List<string> Show()
+        public List<string> Show() => OnMainThread(() =>
         {
             shown++;
             var items = Items();
@@ -56,14 +67,22 @@ namespace Android.Launcher
             foreach (var item in items.Where(i => i.Canvas != null))
                 item.Line = new string(' ', item.Depth * 2) + "<canvas " + WritePng(item.Canvas, $"screen{shown}-canvas{++canvases}.png") + ">";
             return items.Select(i => i.Line).ToList();
-        }
+        });
 
         // Taps the first thing shown (list item, button, toolbar item) that shows the text.
-        public bool Tap(string text)
+        public bool Tap(string text) => OnMainThread(() =>
         {
             var item = Items().FirstOrDefault(i => i.Tap != null && i.Text == text);
             item?.Tap();
             return item != null;
+        });
+
+        // The window is read and tapped on the main thread, between the app's own work there (here it runs at once).
+        static T OnMainThread<T>(Func<T> func)
+        {
+            T result = default;
+            Device.BeginInvokeOnMainThread(() => result = func());
+            return result;
         }
 
         class Item
@@ -206,8 +225,10 @@ namespace Android.Launcher
         string WritePng(SKCanvasView canvas, string name)
         {
             var path = Path.Combine(canvasFolder, name);
+            bool painted = false;
             EventHandler<SKPaintSurfaceEventArgs> write = (sender, e) =>
             {
+                painted = true;
                 using (var image = e.Surface.Snapshot())
                 using (var data = image.Encode(SKEncodedImageFormat.Png, 100))
                 using (var file = File.Create(path))
@@ -217,7 +238,7 @@ namespace Android.Launcher
             canvas.PaintSurface += write;
             canvas.InvalidateSurface();
             canvas.PaintSurface -= write;
-            return File.Exists(path) ? name : "not painted " + canvas.Bounds + " " + ((View)canvas.Parent).Bounds + " " + canvas.Parent.Parent.GetType();
+            return painted ? name : "not painted";
         }
     }
 }
