@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using Com.Prisatix.Android.Internal.Api.Cloudevents.V1;
+using Newtonsoft.Json;
 using RSXamarinBase.Analytics;
 
 namespace TELMEVO.Helpers
@@ -10,6 +12,11 @@ namespace TELMEVO.Helpers
         {
             if (Analytics.GetPrivacyStatus().Result != Analytics.PrivacyStatus.OptedIn)
                 return;
+            var cloudEvent = new CloudEventBuilder()
+                .WithType(state)
+                .WithJsonData(JsonConvert.SerializeObject(dimensions))
+                .BuildOrNull();
+            CloudEventApi.ReportCloudEvent(cloudEvent);
         }
     }
 }
