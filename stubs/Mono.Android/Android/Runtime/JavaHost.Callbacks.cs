@@ -12,10 +12,11 @@ namespace Android.Runtime
 		const BindingFlags Declared = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
 
 		/// <summary>Calls <paramref name="method"/><paramref name="signature"/> on the managed peer of <paramref name="receiver"/>
-		/// as Java would; arguments and the result are .NET values (strings, arrays, Java objects, primitives).</summary>
+		/// (made through GetObject if it has none yet) as Java would; arguments and the result are .NET values
+		/// (strings, arrays, Java objects, primitives).</summary>
 		public static object Call (IntPtr receiver, string method, string signature, params object [] args)
 		{
-			var peer = GetChecked (receiver).Peer ?? throw new InvalidOperationException ($"The Java object 0x{receiver.ToInt64 ():x} has no managed peer.");
+			var peer = GetChecked (receiver).Peer ?? Java.Lang.Object.GetObject (receiver, JniHandleOwnership.DoNotTransfer, typeof (Java.Lang.Object));
 			var handler = FindHandler (peer.GetType (), method, signature)
 				?? throw new MissingMethodException ($"{peer.GetType ().FullName} registers no connector for {method}{signature}.");
 			var types = ParseSignature (signature, out var ret);

@@ -39,7 +39,8 @@ namespace Java.Lang
 		{
 			Handle = value;
 			var o = JavaHost.Get (value);
-			if (o != null && (transfer & JniHandleOwnership.DoNotRegister) == 0)
+			// the first peer stays the object's peer; later wrappers of another type only wrap the handle
+			if (o != null && o.Peer == null && (transfer & JniHandleOwnership.DoNotRegister) == 0)
 				o.Peer = this;
 		}
 
