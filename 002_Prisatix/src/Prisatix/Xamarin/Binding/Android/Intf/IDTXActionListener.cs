@@ -12,6 +12,7 @@ using Java.Interop;
 		[global::Android.Runtime.Register ("com/prisatix/android/agent/intf/DTXActionListener", DoNotGenerateAcw=true)]
 		public partial interface IDTXActionListener : global::Android.Runtime.IJavaObject {
 
+			[Register ("onLeaveAction", "(Lcom/prisatix/android/agent/DTXActionImpl;)V", "GetOnLeaveAction_Lcom_prisatix_android_agent_DTXActionImpl_Handler:Prisatix.Xamarin.Binding.Android.Intf.IDTXActionListenerInvoker, Prisatix.Xamarin.Binding.Android")]
 			void OnLeaveAction (global::Prisatix.Xamarin.Binding.Android.DTXActionImpl p0);
 		}
 
