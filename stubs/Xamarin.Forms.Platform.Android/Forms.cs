@@ -1,6 +1,6 @@
 // Stand-in for Xamarin.Forms.Platform.Android's Forms.Init: sets plain platform services for Xamarin.Forms
-// off-device (main-thread calls run inline, one at a time; timers and the animation ticker on System.Threading timers;
-// the system resources provider in DependencyService).
+// off-device (main-thread calls run inline, one at a time; timers on System.Threading timers;
+// animations stepped to their end at once; the system resources provider in DependencyService).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -49,7 +49,7 @@ namespace Xamarin.Forms
                     action();
             }
 
-            public Ticker CreateTicker() => new TimerTicker();
+            public Ticker CreateTicker() => new StepTicker();
 
             public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
 
@@ -108,20 +108,22 @@ namespace Xamarin.Forms
             }
         }
 
-        // Signals the animations every 16 ms on the main thread.
-        class TimerTicker : Ticker
+        // No display to pace frames here: once started, the animations are signalled 16 ms steps at a time
+        // on the calling thread until they have all finished.
+        class StepTicker : Ticker
         {
-            Timer timer;
+            bool enabled;
 
             protected override void EnableTimer()
             {
-                timer = new Timer(_ => Device.BeginInvokeOnMainThread(() => SendSignals()), null, 16, 16);
+                enabled = true;
+                while (enabled)
+                    SendSignals(16);
             }
 
             protected override void DisableTimer()
             {
-                timer?.Dispose();
-                timer = null;
+                enabled = false;
             }
         }
 
