@@ -2,7 +2,6 @@
 // off-device (main-thread calls run inline, one at a time; timers on System.Threading timers;
 // animations stepped to their end at once; the system resources provider in DependencyService).
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Net.Http;
 using System.Reflection;
@@ -18,19 +17,16 @@ namespace Xamarin.Forms
 {
     public static class Forms
     {
-        public static bool IsInitialized { get; private set; }
-
-        public static Context Context { get; private set; }
+        static bool initialized;
 
         public static void Init(Context activity, Bundle bundle)
         {
-            Context = activity;
-            if (IsInitialized)
+            if (initialized)
                 return;
             Device.PlatformServices = new PlatformServices();
             Device.SetIdiom(TargetIdiom.Phone);
             DependencyService.Register<SystemResourcesProvider>();
-            IsInitialized = true;
+            initialized = true;
         }
 
         internal static readonly object MainThread = new object();
