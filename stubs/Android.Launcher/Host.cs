@@ -70,14 +70,14 @@ namespace Android.Launcher
         });
 
         // Taps the first thing shown (list item, button, toolbar item) that shows the text.
-        public bool Tap(string text) => OnMainThread(() =>
+        public bool Tap(string text)
         {
             var item = Items().FirstOrDefault(i => i.Tap != null && i.Text == text);
             item?.Tap();
             return item != null;
-        });
+        }
 
-        // The window is read and tapped on the main thread, between the app's own work there (here it runs at once).
+        // The window is read and painted on the main thread, between the app's own work there (here it runs at once).
         static T OnMainThread<T>(Func<T> func)
         {
             T result = default;
