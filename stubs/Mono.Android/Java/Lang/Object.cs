@@ -65,7 +65,7 @@ namespace Java.Lang
 				t = t.Assembly.GetType (string.IsNullOrEmpty (invoker) ? t.FullName + "Invoker" : invoker.Replace ('/', '+'))
 					?? throw new InvalidCastException ($"No invoker for {t.FullName}.");
 			}
-			return (IJavaObject) Activator.CreateInstance (t, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
+			return (IJavaObject) Activator.CreateInstance (t, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions,
 				null, new object [] { handle, transfer }, null);
 		}
 
