@@ -1,5 +1,5 @@
 // Stands in for Java.Security.Cert.X509Certificate of Mono.Android (java.security.cert.X509Certificate): plain Java objects of the JavaHost stand-in,
-// with only the members the project calls.
+// with only the members the project calls; X509CertificateInvoker wraps a certificate Java hands over.
 using System;
 using Android.Runtime;
 
@@ -16,5 +16,10 @@ namespace Java.Security.Cert
 			: base (javaReference, transfer)
 		{
 		}
+	}
+
+	internal sealed class X509CertificateInvoker : X509Certificate
+	{
+		public X509CertificateInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
