@@ -112,4 +112,26 @@ public class LifecycleTests
         Assert.Equal(new object[] { tap, 300L }, log[0].Arguments);
         Assert.Equal(new object[] { 3 }, log[2].Arguments);
     }
+
+    // the binding's own implementors raise their .NET event when Java calls the listener
+    [Fact]
+    public void ImplementorsRaiseEventsWhenJavaCallsBack()
+    {
+        var heard = new List<object?>();
+        var activity = Implementor<ActiveActivityEventArgs>(typeof(IActiveActivityListener), (s, e) => heard.AddRange(new[] { s, e.P0 }));
+        var rageTap = Implementor<RageTapEventArgs>(typeof(IRageTapListener), (s, e) => heard.AddRange(new object?[] { s, e.P0, e.P1, e.P2 }));
+        var session = Session.CurrentSession();
+        JavaHost.Call(activity.Handle, "onActiveActivityChanged", "(Ljava/lang/String;)V", "MainActivity");
+        JavaHost.Call(rageTap.Handle, "onRageTap", "(Lcom/prisatix/android/agent/data/Session;Lcom/prisatix/android/ragetap/detection/RageTap;Z)V", session, null, false);
+
+        Assert.Equal(new object?[] { "sender", "MainActivity", "sender", session, null, false }, heard);
+    }
+
+    static IJavaObject Implementor<TArgs>(Type listener, EventHandler<TArgs> handler)
+    {
+        var type = listener.Assembly.GetType(listener.FullName + "Implementor")!;
+        var implementor = Activator.CreateInstance(type, "sender")!;
+        type.GetField("Handler")!.SetValue(implementor, handler);
+        return (IJavaObject)implementor;
+    }
 }
