@@ -227,6 +227,20 @@ public class CMPSDKTests : SdkTest
     }
 
     [Fact]
+    public async Task SendQueue_RejectedUploadRaisesRetryEvent()
+    {
+        await Init();
+        sdk.dataSubjectID = "";
+        ClearEvents();
+
+        sdk.bannerAccept();
+
+        var error = await WaitFor(Names.cmp_gotErrorButWillRetry);
+        Assert.Equal(HttpStatusCode.BadRequest, ((HttpWebResponse)((WebException)error.exception!).Response!).StatusCode);
+        Assert.Equal("CONFIRMED", (string?)error.eventPropertybag!["payload"]!.First(p => (string?)p["Id"] == "a1f0c7e2-0003")!["TransactionType"]);
+    }
+
+    [Fact]
     public async Task RemoveSavedConsentValuesAndSetFactoryDefaults()
     {
         await Init();
