@@ -30,12 +30,12 @@ static partial class Program
 		public void OnRageTap (Session session, RageTap rageTap, bool last) => Console.WriteLine ($"   rage tap in session {session.SessionId}, last: {last}");
 	}
 
-	// an object the agent's Java side hands over, as the binding wraps it
-	static T FromJava<T> (string className) where T : class, IJavaObject =>
-		Java.Lang.Object.GetObject<T> (JavaHost.NewObject (className), JniHandleOwnership.DoNotTransfer);
-
 	static partial void SessionsAndStorage ()
 	{
+		// an object the agent's Java side hands over, as the binding wraps it
+		static T FromJava<T> (string className) where T : class, IJavaObject =>
+			Java.Lang.Object.GetObject<T> (JavaHost.NewObject (className), JniHandleOwnership.DoNotTransfer);
+
 		var session = Session.CurrentSession ();
 		session.SessionId = 42;
 		session.UpdateLastInteractionTime (1000);
