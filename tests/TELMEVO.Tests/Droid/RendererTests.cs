@@ -62,6 +62,17 @@ public class RendererTests
     }
 
     [Fact]
+    public void LeavingThePowersPageDisposesItsRenderer()
+    {
+        var host = Launch.Start("GSM", "GSM 1800", "Powers");
+        var control = Launch.Shown<RsSegmentedControl>().Single();
+        var group = ((RSSegmentedControlRenderer)Platform.GetRenderer(control)).Control;
+        Assert.True(host.Tap("Frequencies"));
+        control.SelectedItem = 1;
+        Assert.Equal(Radio(group, 0).Id, group.CheckedRadioButtonId);
+    }
+
+    [Fact]
     public void RsButtonHasEnabledAndDisabledTextColoursNoCapsNoBackground()
     {
         Launch.Start("GSM", "GSM 900");
