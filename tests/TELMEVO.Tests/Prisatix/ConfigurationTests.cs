@@ -10,6 +10,18 @@ public class ConfigurationTests
         public Builder() : base(AgentMode.AppMon, "app-1", "https://beacon.test/mbeacon", new ConfigurationPreset()) { }
     }
 
+    sealed class KeyManager : Java.Lang.Object, Javax.Net.Ssl.IKeyManager { }
+
+    // an app's preset: the agent's Java side reads its settings through the getters
+    sealed class Preset : ConfigurationPreset
+    {
+        public override int GraceTime => 750;
+        public override bool UserOptIn => true;
+        public override string[] GetMonitoredDomains() => new[] { "a.test", "b.test" };
+    }
+
+    static Configuration NewConfiguration() => new Builder().BuildConfiguration();
+
     // a configuration built through ConfigurationBuilder: each call reaches the agent's Java side in order, with its arguments
     [Fact]
     public void BuilderCallsReachTheAgent()
@@ -24,5 +36,84 @@ public class ConfigurationTests
         Assert.Equal(new object[] { true }, log[1].Arguments);
         Assert.Equal(new[] { "a.test", "b.test" }, (string[])log[2].Arguments[0]);
         Assert.Equal("com/prisatix/android/agent/conf/Configuration", JavaHost.Get(configuration.Handle).ClassName);
+    }
+
+    // key managers go out as a Java KeyManager[] holding the app's objects
+    [Fact]
+    public void KeyManagersGoOutAsAJavaArray()
+    {
+        var builder = new Builder();
+        var manager = new KeyManager();
+        builder.WithKeyManagers(new Javax.Net.Ssl.IKeyManager[] { manager });
+
+        var call = JavaHost.CallLog.Last(c => c.Receiver == builder.Handle);
+        Assert.Equal("([Ljavax/net/ssl/KeyManager;)Lcom/prisatix/android/agent/conf/ConfigurationBuilder;", call.Signature);
+        Assert.Same(manager, Assert.Single((Javax.Net.Ssl.IKeyManager[])call.Arguments[0]));
+    }
+
+    // the factory's configuration is a static call answered with a Configuration wrapper
+    [Fact]
+    public void FactoryHandsOutTheConfiguration()
+    {
+        var configuration = ConfigurationFactory.Configuration;
+
+        var call = JavaHost.CallLog.Last();
+        Assert.Equal(("com/prisatix/android/agent/conf/ConfigurationFactory", "getConfiguration", IntPtr.Zero), (call.ClassName, call.Method, call.Receiver));
+        Assert.IsType<Configuration>(configuration);
+    }
+
+    // Java reading an app's preset lands in its overrides, results marshalled back (int, bool, String[])
+    [Theory]
+    [InlineData("getGraceTime", "()I", 750)]
+    [InlineData("getUserOptIn", "()Z", true)]
+    [InlineData("getMonitoredDomains", "()[Ljava/lang/String;", new[] { "a.test", "b.test" })]
+    public void JavaReadsTheAppsPreset(string method, string signature, object expected)
+    {
+        Assert.Equal(expected, JavaHost.Call(new Preset().Handle, method, signature));
+    }
+
+    // Configuration's fields are stored on its Java object under their Java names and read back
+    [Fact]
+    public void FieldsAreStoredOnTheJavaObject()
+    {
+        var configuration = NewConfiguration();
+        configuration.GraceTime = 750;
+        configuration.UserOptIn = true;
+        configuration.BeaconUrl = "https://beacon.test/mbeacon";
+        configuration.Mode = AgentMode.Saas;
+        configuration.MonitoredDomains = new[] { "a.test", "b.test" };
+
+        var fields = JavaHost.Get(configuration.Handle).Fields;
+        Assert.Equal(750, fields["graceTime"]);
+        Assert.Equal(true, fields["userOptIn"]);
+        Assert.Equal("https://beacon.test/mbeacon", JavaHost.Get((IntPtr)fields["beaconUrl"]).Value);
+        Assert.Equal(AgentMode.Saas.Handle, fields["mode"]);
+        Assert.Equal((750, true, "https://beacon.test/mbeacon"), (configuration.GraceTime, configuration.UserOptIn, configuration.BeaconUrl));
+        Assert.Same(AgentMode.Saas, configuration.Mode);
+        Assert.Equal(new[] { "a.test", "b.test" }, configuration.MonitoredDomains);
+    }
+
+    // an object field never set reads as null, a primitive one as Java's default
+    [Fact]
+    public void UnsetFieldsReadAsJavaDefaults()
+    {
+        var configuration = NewConfiguration();
+
+        Assert.Null(configuration.KeyStore);
+        Assert.Null(configuration.AppIdEncoded);
+        Assert.Null(configuration.MonitoredDomains);
+        Assert.False(configuration.AutoStart);
+    }
+
+    // AgentMode's values are the Java class's static constants: one object each, the same on every read
+    [Fact]
+    public void AgentModesAreTheJavaConstants()
+    {
+        var statics = JavaHost.Get(JavaHost.FindClass("com/prisatix/android/agent/conf/AgentMode")).Fields;
+
+        Assert.Same(AgentMode.AppMon, AgentMode.AppMon);
+        Assert.NotSame(AgentMode.AppMon, AgentMode.Saas);
+        Assert.Equal(AgentMode.AppMon.Handle, statics["APP_MON"]);
+        Assert.Equal(AgentMode.Saas.Handle, statics["SAAS"]);
     }
 }
