@@ -126,8 +126,10 @@ public class CMPSDKTests : SdkTest
     public async Task BannerAndPreferenceCentreChoices_SetCategoriesAndCCPAString(string choice, int active, int inactive, int landingPage, bool purposeLI, string ccpa)
     {
         await Init();
-        sdk.bannerRejectAll();
-        sdk.bannerAccept();
+        if (choice.Contains("Accept"))
+            sdk.bannerRejectAll();
+        else
+            sdk.bannerAccept();
         ClearEvents();
 
         typeof(CMPSDK).GetMethod(choice)!.Invoke(sdk, null);
