@@ -1,5 +1,6 @@
 // Stands in for the consent backend that the consent SDK (001_SolviTro, SolviTro.CMPSDK) talks to:
-// an HttpListener on 127.0.0.1 at the port given as first argument. It serves
+// an HttpListener on 127.0.0.1 at the port given as first argument (a second argument: the id of a process
+// to end with, e.g. the tests that started it). It serves
 //   GET  /bannersdk/v2/applicationdata      the domain data of the `application` header in the `lang` header,
 //                                           from data/<application>/<lang>.json, with a sync profile of the
 //                                           `identifier` header when `fetchType` asks for one
@@ -7,6 +8,7 @@
 //   GET  /vendorlist/v2/vendor-list.json    the global vendor list
 //   POST /consent/v1/receipts               a consent upload, answered by a receipt made from what was posted
 // "{{base}}" in the data files becomes this server's own address.
+using System.Diagnostics;
 using System.Net;
 using System.Text;
 using System.Text.Json.Nodes;
@@ -16,6 +18,13 @@ var baseUrl = $"http://127.0.0.1:{port}";
 var dataFolder = Path.Combine (AppContext.BaseDirectory, "data");
 // the last consent status per purpose of each identifier, from its uploads: the sync profile
 var profiles = new Dictionary<string, Dictionary<string, string>> ();
+
+if (args.Length > 1)
+    _ = Task.Run (async () => {
+        for (var parent = Process.GetProcessById (int.Parse (args [1])); !parent.HasExited; )
+            await Task.Delay (500);
+        Environment.Exit (0);
+    });
 
 var listener = new HttpListener ();
 listener.Prefixes.Add (baseUrl + "/");

@@ -4,7 +4,7 @@ using System.Net.Sockets;
 namespace TELMEVO.Tests;
 
 // Makes sure the consent backend stand-in (stubs/CmpServer) answers on 127.0.0.1:5731: when the port is closed,
-// starts the built server (copied next to the tests by its ProjectReference) as a child process, ended with the tests.
+// starts the built server (copied next to the tests by its ProjectReference), which ends with the tests' process.
 public static class CmpServerFixture
 {
     public const int Port = 5731;
@@ -19,8 +19,7 @@ public static class CmpServerFixture
             if (Answers())
                 return;
             var host = Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet";
-            var server = Process.Start(host, [Path.Combine(AppContext.BaseDirectory, "CmpServer.dll"), Port.ToString()]);
-            AppDomain.CurrentDomain.ProcessExit += (_, _) => server.Kill();
+            var server = Process.Start(host, [Path.Combine(AppContext.BaseDirectory, "CmpServer.dll"), Port.ToString(), Environment.ProcessId.ToString()]);
             for (var waited = 0; !Answers(); waited += 100)
             {
                 if (server.HasExited || waited > 30000)
