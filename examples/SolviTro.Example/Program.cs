@@ -2,14 +2,16 @@
 //   dotnet run --project stubs/CmpServer -- 5731      (in another shell)
 //   dotnet run --project examples/SolviTro.Example [backend URL]
 using SolviTro;
+using Xamarin.Essentials;
 
 var backend = args.Length > 0 ? args [0] : "http://127.0.0.1:5731";
 var sdk = CMPSDK.sharedInstance;
-var receipt = new TaskCompletionSource<string> ();
+var receipts = 0;
 sdk.SolviTroEventsSubscription += (sender, e) => {
-    Console.WriteLine ($"event {e.eventName}{(e.hasException ? ": " + e.exception?.Message : "")}");
     if (e.eventName == SolviTroEvent.EventNamesEnum.cmp_uploadReceiptAvail)
-        receipt.TrySetResult (e.eventPropertybag! ["receipt"]!.ToString ());
+        Interlocked.Increment (ref receipts);
+    if (e.hasException)
+        Console.WriteLine ($"event {e.eventName}: {e.exception?.Message}");
 };
 
 var init = new TaskCompletionSource<initOTSDKDataCallbackPayload> ();
@@ -26,17 +28,38 @@ if (result.hasException) {
     return 1;
 }
 
-Console.WriteLine ($"banner: {sdk.dataForBanner! ["bannerTitle"]} / should show: {result.shouldShowBanner}");
-foreach (var group in sdk.groupsDataForUIBinding!)
-    Console.WriteLine ($"  {group ["CustomGroupId"],-10} {group ["GroupName"],-45} {group ["Status"],-20} consent {sdk.getConsentStatusForCategory (group ["CustomGroupId"]!.ToString ())}");
+Console.WriteLine ($"banner \"{sdk.dataForBanner! ["bannerTitle"]}\", should show: {result.shouldShowBanner}");
+foreach (var group in sdk.dataForPreferenceCenter! ["groups"]!)
+    Console.WriteLine ($"  {group ["CustomGroupId"],-10} {group ["GroupName"],-45} {group ["Status"]}");
 foreach (var vendor in sdk.dataForVendorList! ["vendors"]!)
-    Console.WriteLine ($"  vendor {vendor ["id"]} {vendor ["name"],-22} shown {vendor ["shouldShowVendor"]}");
+    Console.WriteLine ($"  vendor {vendor ["id"]} {vendor ["name"],-22} shown: {vendor ["shouldShowVendor"]}");
 
-Console.WriteLine ("accepting all from the banner");
-sdk.bannerAccept ();
-Console.WriteLine ($"should show banner now: {sdk.shouldShowBanner}");
-Console.WriteLine ($"TCF: {sdk.getAllTCFStringsFromLocalStorage ()}");
-Console.WriteLine ($"CCPA: {Xamarin.Essentials.Preferences.Get ("IABUSPrivacy_String", "")}");
-var answered = await Task.WhenAny (receipt.Task, Task.Delay (10000)) == receipt.Task;
-Console.WriteLine (answered ? $"receipt: {receipt.Task.Result}" : "no receipt within 10 s");
-return answered ? 0 : 1;
+void Show (string step) => Console.WriteLine ($"{step,-32} {string.Join (" ", sdk.groupsDataForUIBinding!.Select (g => $"{g ["CustomGroupId"]}={sdk.getConsentStatusForCategory (g ["CustomGroupId"]!.ToString ())}"))}"
+    + $" vendors={Preferences.Get ("IABTCF_VendorConsents", "")} CCPA={Preferences.Get ("IABUSPrivacy_String", "")}");
+Show ("after init");
+var steps = new (string, Action) [] {
+    ("banner: accept all", sdk.bannerAccept),
+    ("C0003 off, saveChanges", () => { sdk.updateConsentValueForCategory ("C0003", false); sdk.saveChanges (); }),
+    ("vendor 1 off, saveVendorChanges", () => { sdk.updateConsentValueForVendor ("1", false); sdk.saveVendorChanges (); }),
+    ("banner: reject all", sdk.bannerRejectAll),
+    ("banner: close", sdk.bannerClose),
+    ("preference centre: reject all", sdk.preferenceCenterRejectAll),
+    ("preference centre: accept all", sdk.preferenceCenterAcceptAll),
+    ("vendors: reject all", sdk.vendorsRejectAll),
+    ("vendors: accept all", sdk.vendorsAcceptAll),
+};
+foreach (var (step, action) in steps) {
+    action ();
+    Show (step);
+}
+Console.WriteLine ($"should show banner: {sdk.shouldShowBanner}");
+Console.WriteLine ($"TCF: {sdk.getAllTCFStringsFromLocalStorage ().ToString (Newtonsoft.Json.Formatting.None)}");
+for (var waited = 0; receipts == 0 && waited < 10000; waited += 100)
+    await Task.Delay (100);
+Console.WriteLine ($"upload receipts: {receipts}, last: {Preferences.Get ("SolviTro_SavedConsentReceipt", "")?.Length} characters");
+
+sdk.removeSavedConsentValuesFromDisk ();
+Show ("reset");
+sdk.setFactoryDefaults ();
+Show ("factory defaults");
+return receipts > 0 ? 0 : 1;
