@@ -69,10 +69,11 @@ namespace Android.Launcher
             return items.Select(i => i.Line).ToList();
         });
 
-        // Taps the first thing shown (list item, button, toolbar item) that shows the text.
+        // Taps the first thing shown (list item, button, toolbar item, segment) that shows the text; the tap runs
+        // on the host's thread, as the app may wait there for work that needs the main thread.
         public bool Tap(string text)
         {
-            var item = Items().FirstOrDefault(i => i.Tap != null && i.Text == text);
+            var item = OnMainThread(() => Items().FirstOrDefault(i => i.Tap != null && i.Text == text));
             item?.Tap();
             return item != null;
         }
@@ -131,6 +132,13 @@ namespace Android.Launcher
         {
             if (!view.IsVisible)
                 return;
+            if (view is Xamarin.Forms.Button button)
+            {
+                // a tap presses, releases and clicks a button, drawn by a renderer or not
+                var controller = (IButtonController)button;
+                Add(items, depth, $"[{button.Text}]", button.Text, () => { controller.SendPressed(); controller.SendReleased(); controller.SendClicked(); });
+                return;
+            }
             if (Platform.GetRenderer(view)?.View is AView nativeView)
             {
                 AddNative(items, nativeView, depth);
@@ -140,9 +148,6 @@ namespace Android.Launcher
             {
                 case Label label:
                     Add(items, depth, label.FormattedText?.ToString() ?? label.Text);
-                    break;
-                case Xamarin.Forms.Button button:
-                    Add(items, depth, $"[{button.Text}]", button.Text, ((IButtonController)button).SendClicked);
                     break;
                 case InputView input:
                     Add(items, depth, $"[{input.GetValue(Entry.TextProperty) ?? input.Placeholder}]");
@@ -213,7 +218,7 @@ namespace Android.Launcher
                     Add(items, depth, $"({state}) {radio.Text}", radio.Text, () => radio.PerformClick());
                     break;
                 case Android.Widget.TextView textView:
-                    Add(items, depth, textView is Android.Widget.Button ? $"[{textView.Text}]" : textView.Text);
+                    Add(items, depth, textView.Text);
                     break;
                 case AViewGroup group:
                     for (int i = 0; i < group.ChildCount; i++)
