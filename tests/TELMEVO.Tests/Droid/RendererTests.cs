@@ -32,22 +32,17 @@ public class RendererTests
     }
 
     [Fact]
-    public void CheckingARadioButtonSelectsItsSegment()
+    public void CheckedRadioButtonAndSelectedSegmentStayInStep()
     {
         var (control, group) = Segments();
         group.Check(Radio(group, 1).Id);
         Assert.Equal(1, control.SelectedItem);
-    }
-
-    [Theory]
-    [InlineData(1, 1)]
-    [InlineData(-1, 0)]
-    [InlineData(3, 0)]
-    public void SelectingASegmentChecksItsRadioButtonWithinRange(int selected, int expectedChecked)
-    {
-        var (control, group) = Segments();
-        control.SelectedItem = selected;
-        Assert.Equal(Radio(group, expectedChecked).Id, group.CheckedRadioButtonId);
+        control.SelectedItem = 0;
+        Assert.Equal(Radio(group, 0).Id, group.CheckedRadioButtonId);
+        // out of range: the check stays
+        control.SelectedItem = 3;
+        control.SelectedItem = -1;
+        Assert.Equal(Radio(group, 0).Id, group.CheckedRadioButtonId);
     }
 
     [Fact]

@@ -18,15 +18,6 @@ public class StartTests
     }
 
     [Fact]
-    public void ShownCanvasesAreWrittenAsPaintedPngs()
-    {
-        var lines = Launch.Start("GSM", "GSM 900").Show();
-        var canvas = lines.Single(l => l.EndsWith("canvas1.png>"));
-        using var bitmap = SKBitmap.Decode(Path.Combine(Launch.Folder, canvas.Trim().Substring("<canvas ".Length).TrimEnd('>')));
-        Assert.Contains(bitmap.Pixels, p => p.Alpha > 0);
-    }
-
-    [Fact]
     public void TappingAStandardShowsItsBands()
     {
         var lines = Launch.Start("LTE FDD").Show();
@@ -36,11 +27,14 @@ public class StartTests
     }
 
     [Fact]
-    public void TappingABandShowsItsFrequencies()
+    public void TappingABandShowsItsFrequenciesAndGraph()
     {
         var lines = Launch.Start("GSM", "GSM 1800").Show();
         Assert.Contains("# GSM / GSM 1800", lines);
         Assert.Contains("  DCS, duplex spacing 95 MHz", lines);
+        var canvas = lines.Single(l => l.EndsWith("canvas1.png>")).Trim();
+        using var bitmap = SKBitmap.Decode(Path.Combine(Launch.Folder, canvas["<canvas ".Length..^1]));
+        Assert.Contains(bitmap.Pixels, p => p.Alpha > 0);
     }
 
     [Fact]
