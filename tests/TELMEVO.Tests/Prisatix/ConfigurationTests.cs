@@ -10,6 +10,18 @@ public class ConfigurationTests
         public Builder() : base(AgentMode.AppMon, "app-1", "https://beacon.test/mbeacon", new ConfigurationPreset()) { }
     }
 
+    // an app's builder that lower-cases the domains it is given
+    sealed class LowerCasingBuilder : ConfigurationBuilder
+    {
+        public LowerCasingBuilder() : base(AgentMode.Saas, "app-1", "https://beacon.test/mbeacon", new ConfigurationPreset()) { }
+        public override ConfigurationBuilder WithMonitoredDomains(params string[] p0)
+        {
+            for (int i = 0; i < p0.Length; i++)
+                p0[i] = p0[i].ToLowerInvariant();
+            return this;
+        }
+    }
+
     sealed class KeyManager : Java.Lang.Object, Javax.Net.Ssl.IKeyManager { }
 
     // an app's preset: the agent's Java side reads its settings through the getters
@@ -49,6 +61,19 @@ public class ConfigurationTests
         var call = JavaHost.CallLog.Last(c => c.Receiver == builder.Handle);
         Assert.Equal("([Ljavax/net/ssl/KeyManager;)Lcom/prisatix/android/agent/conf/ConfigurationBuilder;", call.Signature);
         Assert.Same(manager, Assert.Single((Javax.Net.Ssl.IKeyManager[])call.Arguments[0]));
+    }
+
+    // Java calling an app's builder with a String[]: the override sees the elements, its changes are copied back
+    [Fact]
+    public void JavaArrayIsCopiedBothWays()
+    {
+        var builder = new LowerCasingBuilder();
+        var domains = JavaHost.NewObject("[Ljava/lang/String;", null, new[] { "A.test", "B.TEST" });
+
+        var result = JavaHost.Call(builder.Handle, "withMonitoredDomains", "([Ljava/lang/String;)Lcom/prisatix/android/agent/conf/ConfigurationBuilder;", domains);
+
+        Assert.Same(builder, result);
+        Assert.Equal(new[] { "a.test", "b.test" }, (string[])JavaHost.Get(domains).Value);
     }
 
     // the factory's configuration is a static call answered with a Configuration wrapper
