@@ -28,7 +28,7 @@ namespace Android.App
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
-	public sealed partial class ActivityAttribute : Attribute
+	public sealed class ActivityAttribute : Attribute
 	{
 		public string Label { get; set; }
 		public bool MainLauncher { get; set; }
