@@ -29,6 +29,17 @@ public static class CmpServerFixture
         }
     }
 
+    // A new device: a new preferences file for the Xamarin.Essentials stand-in
+    public static void NewDevice() => Environment.SetEnvironmentVariable("ESSENTIALS_PREFERENCES_FILE",
+        Path.Combine(Path.GetTempPath(), "TELMEVO.Tests", Guid.NewGuid() + ".json"));
+
+    // Waits until the app's start of the consent SDK on a new device has stored its TCF string, its last step
+    public static void WaitForConsentStart()
+    {
+        for (var tries = 0; tries < 100 && !Xamarin.Essentials.Preferences.ContainsKey("IABTCF_TCString"); tries++)
+            Thread.Sleep(100);
+    }
+
     static bool Answers()
     {
         try

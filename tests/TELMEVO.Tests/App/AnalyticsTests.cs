@@ -38,7 +38,7 @@ public class AnalyticsTests
     [Fact]
     public async Task StatusIsUnknownWithoutConsent()
     {
-        Environment.SetEnvironmentVariable("ESSENTIALS_PREFERENCES_FILE", Path.Combine(Path.GetTempPath(), "TELMEVO.Tests", Guid.NewGuid() + ".json"));
+        CmpServerFixture.NewDevice();
         Assert.Equal(Analytics.PrivacyStatus.Unknown, await Analytics.GetPrivacyStatus());
     }
 }

@@ -1,4 +1,3 @@
-using RSXamarinBase.Analytics;
 using TELMEVO.Data;
 using Xamarin.Forms;
 
@@ -18,16 +17,15 @@ static class Host
         return Data.CurrentBand;
     }
 
-    // The app started against stubs/CmpServer, once the consent SDK answers for the analytics category
+    // The app started against stubs/CmpServer, once the consent SDK's start has stored the new device's TCF string
     public static async Task<RootPage> Start()
     {
         CmpServerFixture.EnsureStarted();
-        Environment.SetEnvironmentVariable("ESSENTIALS_PREFERENCES_FILE", Path.Combine(Path.GetTempPath(), "TELMEVO.Tests", Guid.NewGuid() + ".json"));
+        CmpServerFixture.NewDevice();
         Select("GSM", "GSM 900");
         var app = new TELMEVO.App();
         app.SendStart();
-        for (var tries = 0; tries < 100 && await Analytics.GetPrivacyStatus() == Analytics.PrivacyStatus.Unknown; tries++)
-            await Task.Delay(100);
+        await Task.Run(CmpServerFixture.WaitForConsentStart);
         return (RootPage)app.MainPage;
     }
 

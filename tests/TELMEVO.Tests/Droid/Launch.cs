@@ -11,8 +11,10 @@ static class Launch
     public static Host Start(params string[] taps)
     {
         CmpServerFixture.EnsureStarted();
+        CmpServerFixture.NewDevice();
         var host = new Host(Folder);
         host.Start();
+        CmpServerFixture.WaitForConsentStart();
         foreach (var text in taps)
             Assert.True(host.Tap(text), $"nothing shows \"{text}\"");
         return host;

@@ -33,8 +33,7 @@ public abstract class SdkTest : IDisposable
         lock (events) events.Add(e);
     }
 
-    protected static void NewDevice() => Environment.SetEnvironmentVariable("ESSENTIALS_PREFERENCES_FILE",
-        Path.Combine(Path.GetTempPath(), "TELMEVO.Tests", Guid.NewGuid() + ".json"));
+    protected static void NewDevice() => CmpServerFixture.NewDevice();
 
     protected static Dictionary<string, string> Parameters() => new()
     {
