@@ -54,7 +54,11 @@ public class NavigationTests
         Host.Tap(((MasterPage)root.Flyout).FindByName<ListView>("MenuList"), 1, 0);
         var about = (AboutPage)((NavigationPage)root.Detail).CurrentPage;
         Assert.Equal("TELMEVO", about.Title);
+        // the status shows once its task has ended
+        var labels = ((StackLayout)about.Content).Children.Cast<Label>();
+        for (var tries = 0; tries < 50 && labels.Last().Text.EndsWith("Unknown"); tries++)
+            await Task.Delay(100);
         Assert.Equal(new[] { "Version 1.0.0.0", "Wireless standards and their bands: channel and frequency calculator, power classes.", "Copyright © TELMEVO", "Current tracking status: OptedIn" },
-            ((StackLayout)about.Content).Children.Cast<Label>().Select(l => l.Text));
+            labels.Select(l => l.Text));
     }
 }
