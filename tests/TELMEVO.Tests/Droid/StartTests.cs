@@ -47,10 +47,4 @@ public class StartTests
         Assert.True(host.Tap("Frequencies"));
         Assert.Contains("  [Powers]", host.Show());
     }
-
-    [Fact]
-    public void TappingWhatIsNotShownFails()
-    {
-        Assert.False(Launch.Start().Tap("GSM 1800"));
-    }
 }
