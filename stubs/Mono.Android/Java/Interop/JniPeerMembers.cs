@@ -77,14 +77,12 @@ namespace Java.Interop
 			public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Invoke (encodedMember, Self (self), parameters).z;
 			public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Invoke (encodedMember, Self (self), parameters).i;
 			public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Invoke (encodedMember, Self (self), parameters).j;
-			public unsafe double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Invoke (encodedMember, Self (self), parameters).d;
 			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 				new JniObjectReference (m.Invoke (encodedMember, Self (self), parameters).l, JniObjectReferenceType.Local);
 
 			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => InvokeVirtualVoidMethod (encodedMember, self, parameters);
 			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => InvokeVirtualBooleanMethod (encodedMember, self, parameters);
 			public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => InvokeVirtualInt32Method (encodedMember, self, parameters);
-			public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => InvokeVirtualInt64Method (encodedMember, self, parameters);
 			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => InvokeVirtualObjectMethod (encodedMember, self, parameters);
 		}
 
@@ -99,8 +97,6 @@ namespace Java.Interop
 
 			public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => m.Invoke (encodedMember, IntPtr.Zero, parameters);
 			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => m.Invoke (encodedMember, IntPtr.Zero, parameters).z;
-			public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => m.Invoke (encodedMember, IntPtr.Zero, parameters).i;
-			public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => m.Invoke (encodedMember, IntPtr.Zero, parameters).j;
 			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) =>
 				new JniObjectReference (m.Invoke (encodedMember, IntPtr.Zero, parameters).l, JniObjectReferenceType.Local);
 		}
@@ -129,7 +125,6 @@ namespace Java.Interop
 			public bool GetBooleanValue (string encodedField, IJavaPeerable self) => Get<bool> (encodedField, self);
 			public int GetInt32Value (string encodedField, IJavaPeerable self) => Get<int> (encodedField, self);
 			public long GetInt64Value (string encodedField, IJavaPeerable self) => Get<long> (encodedField, self);
-			public double GetDoubleValue (string encodedField, IJavaPeerable self) => Get<double> (encodedField, self);
 			public JniObjectReference GetObjectValue (string encodedField, IJavaPeerable self) => new JniObjectReference (Get<IntPtr> (encodedField, self), JniObjectReferenceType.Local);
 
 			public void SetValue (string encodedField, IJavaPeerable self, bool value) => Set (encodedField, self, value);

@@ -1,4 +1,4 @@
-// Stands in for Java.Lang.Throwable, Java.Lang.Enum, Java.Lang.Thread, Java.Lang.StringBuilder, Java.Lang.Number, Java.Lang.Boolean, Java.Lang.Integer, Java.Lang.Double of Mono.Android (java.lang.Throwable, java.lang.Enum, java.lang.Thread, java.lang.StringBuilder, java.lang.Number, java.lang.Boolean, java.lang.Integer, java.lang.Double): plain Java objects of the JavaHost stand-in,
+// Stands in for Java.Lang.Throwable, Java.Lang.Enum, Java.Lang.Thread, Java.Lang.StringBuilder, Java.Lang.Number, Java.Lang.Boolean of Mono.Android (java.lang.Throwable, java.lang.Enum, java.lang.Thread, java.lang.StringBuilder, java.lang.Number, java.lang.Boolean): plain Java objects of the JavaHost stand-in,
 // with only the members the project calls.
 using System;
 using Android.Runtime;
@@ -78,32 +78,6 @@ namespace Java.Lang
 		}
 
 		internal Boolean (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
-	}
-
-	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
-	public sealed class Integer : Number
-	{
-		public Integer ()
-		{
-		}
-
-		internal Integer (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
-	}
-
-	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
-	public sealed class Double : Number
-	{
-		public Double ()
-		{
-		}
-
-		internal Double (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{
 		}
