@@ -1752,6 +1752,7 @@ namespace SolviTro {
                         answer.groupsDataForUIBinding = m_groupsDataForUIBinding;
                         answer.shouldShowBanner = shouldShowBanner;
                         answer.hasException = false;
+                        answer.vendorList = (await downloadVendorList (m_serverData)).vendorList; // offline it loads the cached vendor list
 					} else {
 						
                         answer.hasException = true;

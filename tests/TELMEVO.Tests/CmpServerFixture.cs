@@ -1,5 +1,7 @@
 using System.Diagnostics;
 using System.Net.Sockets;
+using SolviTro;
+using Xamarin.Essentials;
 
 namespace TELMEVO.Tests;
 
@@ -33,11 +35,21 @@ public static class CmpServerFixture
     public static void NewDevice() => Environment.SetEnvironmentVariable("ESSENTIALS_PREFERENCES_FILE",
         Path.Combine(Path.GetTempPath(), "TELMEVO.Tests", Guid.NewGuid() + ".json"));
 
-    // Waits until the app's start of the consent SDK on a new device has stored its TCF string, its last step
-    public static void WaitForConsentStart()
+    // Call before the app starts on a new device: the task ends when that start of the consent SDK has done its last
+    // step (the TCF string built again once the CCPA string is stored), so no work of it is left to reach a later device
+    public static Task ConsentStart()
     {
-        for (var tries = 0; tries < 100 && !Xamarin.Essentials.Preferences.ContainsKey("IABTCF_TCString"); tries++)
-            Thread.Sleep(100);
+        var done = new TaskCompletionSource();
+        EventHandler<SolviTroEventArgs>? onEvent = null;
+        onEvent = (_, e) =>
+        {
+            if (e.eventName != SolviTroEvent.EventNamesEnum.cmp_TCFV2StringAvail || !Preferences.ContainsKey("IABUSPrivacy_String"))
+                return;
+            CMPSDK.sharedInstance.SolviTroEventsSubscription -= onEvent;
+            done.TrySetResult();
+        };
+        CMPSDK.sharedInstance.SolviTroEventsSubscription += onEvent;
+        return done.Task.WaitAsync(TimeSpan.FromSeconds(60));
     }
 
     static bool Answers()

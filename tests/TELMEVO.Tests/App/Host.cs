@@ -17,15 +17,16 @@ static class Host
         return Data.CurrentBand;
     }
 
-    // The app started against stubs/CmpServer, once the consent SDK's start has stored the new device's TCF string
+    // The app started against stubs/CmpServer on a new device, once the consent SDK's start has ended
     public static async Task<RootPage> Start()
     {
         CmpServerFixture.EnsureStarted();
         CmpServerFixture.NewDevice();
         Select("GSM", "GSM 900");
         var app = new TELMEVO.App();
+        var consentStart = CmpServerFixture.ConsentStart();
         app.SendStart();
-        await Task.Run(CmpServerFixture.WaitForConsentStart);
+        await consentStart;
         return (RootPage)app.MainPage;
     }
 

@@ -1,3 +1,4 @@
+using TELMEVO.ViewModels;
 using TELMEVO.Views;
 using Xamarin.Forms;
 
@@ -54,9 +55,10 @@ public class NavigationTests
         Host.Tap(((MasterPage)root.Flyout).FindByName<ListView>("MenuList"), 1, 0);
         var about = (AboutPage)((NavigationPage)root.Detail).CurrentPage;
         Assert.Equal("TELMEVO", about.Title);
-        // the status shows once its task has ended
+        // the status read from the ended start, shown once its task has ended and raised its change
+        var status = await ((AboutPageViewModel)about.BindingContext).PrivacyStatus.Task;
         var labels = ((StackLayout)about.Content).Children.Cast<Label>();
-        for (var tries = 0; tries < 50 && labels.Last().Text.EndsWith("Unknown"); tries++)
+        for (var tries = 0; tries < 50 && !labels.Last().Text.EndsWith(status.ToString()); tries++)
             await Task.Delay(100);
         Assert.Equal(new[] { "Version 1.0.0.0", "Wireless standards and their bands: channel and frequency calculator, power classes.", "Copyright © TELMEVO", "Current tracking status: OptedIn" },
             labels.Select(l => l.Text));

@@ -13,8 +13,9 @@ static class Launch
         CmpServerFixture.EnsureStarted();
         CmpServerFixture.NewDevice();
         var host = new Host(Folder);
+        var consentStart = CmpServerFixture.ConsentStart();
         host.Start();
-        CmpServerFixture.WaitForConsentStart();
+        consentStart.Wait();
         foreach (var text in taps)
             Assert.True(host.Tap(text), $"nothing shows \"{text}\"");
         return host;

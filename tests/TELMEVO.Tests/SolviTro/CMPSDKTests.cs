@@ -1,5 +1,7 @@
+using System.Diagnostics;
 using System.Net;
 using System.Text;
+using System.Text.Json.Nodes;
 using Newtonsoft.Json.Linq;
 using global::SolviTro;
 using Names = SolviTro.SolviTroEvent.EventNamesEnum;
@@ -49,17 +51,30 @@ public class CMPSDKTests : SdkTest
         Assert.Equal(HttpStatusCode.NotFound, ((HttpWebResponse)((WebException)result.exception!).Response!).StatusCode);
     }
 
+    // The app started again offline in a new process, as on a device: the SDK starts from what the online start cached
+    // and builds the TCF strings again from the stored category consents
     [Fact]
-    public async Task Init_Offline_AnswersFromTheCachedData()
+    public async Task Init_OfflineInANewStartOfTheApp_BuildsFromTheCache()
     {
         await Init();
-        Environment.SetEnvironmentVariable("ESSENTIALS_NETWORK_ACCESS", "None");
+        var purposeConsents = Stored("IABTCF_PurposeConsents");
+        Xamarin.Essentials.Preferences.Remove("IABTCF_TCString");
+        Xamarin.Essentials.Preferences.Remove("IABTCF_PurposeConsents");
+        var start = new ProcessStartInfo(Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet", Path.Combine(AppContext.BaseDirectory, "Android.Launcher.dll"))
+        {
+            RedirectStandardOutput = true,
+            WorkingDirectory = Directory.CreateTempSubdirectory().FullName,
+        };
+        start.Environment["ESSENTIALS_NETWORK_ACCESS"] = "None";
 
-        var result = await Init();
+        using var app = Process.Start(start)!;
+        await app.StandardOutput.ReadToEndAsync();
+        await app.WaitForExitAsync();
 
-        Assert.False(result.hasException, result.exception?.Message);
-        Assert.Equal(10, result.groupsDataForUIBinding!.Count);
-        Assert.Null(result.vendorList);
+        Assert.Equal(0, app.ExitCode);
+        var stored = JsonNode.Parse(File.ReadAllText(Environment.GetEnvironmentVariable("ESSENTIALS_PREFERENCES_FILE")!))!;
+        Assert.StartsWith("C", (string?)stored["IABTCF_TCString"]);
+        Assert.Equal(purposeConsents, (string?)stored["IABTCF_PurposeConsents"]);
     }
 
     [Fact]
