@@ -1,5 +1,5 @@
 // Stands in for Android.Views.MotionEvent, Android.Views.Window of Mono.Android (android.view.MotionEvent, android.view.Window): plain Java objects of the JavaHost stand-in,
-// with only the members the project calls.
+// with only the members the project calls; WindowInvoker wraps a window Java hands over.
 using System;
 using Android.Runtime;
 
@@ -29,5 +29,10 @@ namespace Android.Views
 			: base (javaReference, transfer)
 		{
 		}
+	}
+
+	internal sealed class WindowInvoker : Window
+	{
+		public WindowInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

@@ -1,6 +1,7 @@
 // Stands in for Java.Interop.TypeManager of Mono.Android: the package tables that bindings register
-// (each loaded assembly's Java.Interop.__TypeRegistrations.RegisterPackages is called on first use) and
-// the linear lookup of a Java class name in them.
+// (each loaded assembly's Java.Interop.__TypeRegistrations.RegisterPackages is called on first use),
+// the linear lookup of a Java class name in them, and for names no table lists the type map of the
+// runtime (the bound types of the assemblies that use Mono.Android, by their Register names).
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -12,6 +13,7 @@ namespace Java.Interop
 		static readonly object sync = new object ();
 		static readonly List<KeyValuePair<string, Converter<string, Type>>> packages = new List<KeyValuePair<string, Converter<string, Type>>> ();
 		static readonly HashSet<Assembly> scanned = new HashSet<Assembly> ();
+		static readonly Dictionary<string, Type> registered = new Dictionary<string, Type> ();
 
 		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups)
 		{
@@ -33,7 +35,8 @@ namespace Java.Interop
 			return null;
 		}
 
-		/// <summary>The managed type registered for a Java class name ("pkg/Outer$Inner"), or null.</summary>
+		/// <summary>The managed type registered for a Java class name ("pkg/Outer$Inner"): its package table's entry,
+		/// else the bound type of that Register name; null when neither has one.</summary>
 		public static Type GetJavaToManagedType (string className)
 		{
 			RegisterLoadedAssemblies ();
@@ -48,7 +51,8 @@ namespace Java.Interop
 					if (t != null)
 						return t;
 				}
-			return null;
+			lock (sync)
+				return registered.TryGetValue (className, out var r) ? r : null;
 		}
 
 		static void RegisterLoadedAssemblies ()
@@ -62,6 +66,14 @@ namespace Java.Interop
 				a.GetType ("Java.Interop.__TypeRegistrations", false)
 					?.GetMethod ("RegisterPackages", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)
 					?.Invoke (null, null);
+				if (a != typeof (TypeManager).Assembly && !Array.Exists (a.GetReferencedAssemblies (), n => n.Name == typeof (TypeManager).Assembly.GetName ().Name))
+					continue;
+				foreach (var t in a.GetTypes ()) {
+					var r = t.GetCustomAttribute<Android.Runtime.RegisterAttribute> (false);
+					if (r != null)
+						lock (sync)
+							registered.TryAdd (r.Name, t);
+				}
 			}
 		}
 	}

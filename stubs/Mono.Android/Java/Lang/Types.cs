@@ -1,5 +1,5 @@
 // Stands in for Java.Lang.Throwable, Java.Lang.Enum, Java.Lang.Thread, Java.Lang.StringBuilder, Java.Lang.Number, Java.Lang.Boolean of Mono.Android (java.lang.Throwable, java.lang.Enum, java.lang.Thread, java.lang.StringBuilder, java.lang.Number, java.lang.Boolean): plain Java objects of the JavaHost stand-in,
-// with only the members the project calls.
+// with only the members the project calls; NumberInvoker wraps a number Java hands over.
 using System;
 using Android.Runtime;
 
@@ -68,6 +68,11 @@ namespace Java.Lang
 			: base (javaReference, transfer)
 		{
 		}
+	}
+
+	internal sealed class NumberInvoker : Number
+	{
+		public NumberInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]

@@ -1,5 +1,5 @@
 // Stands in for Java.Net.HttpURLConnection of Mono.Android (java.net.HttpURLConnection): plain Java objects of the JavaHost stand-in,
-// with only the members the project calls.
+// with only the members the project calls; HttpURLConnectionInvoker wraps a connection Java hands over.
 using System;
 using Android.Runtime;
 
@@ -16,5 +16,10 @@ namespace Java.Net
 			: base (javaReference, transfer)
 		{
 		}
+	}
+
+	internal sealed class HttpURLConnectionInvoker : HttpURLConnection
+	{
+		public HttpURLConnectionInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

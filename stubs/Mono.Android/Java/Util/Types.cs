@@ -1,5 +1,5 @@
 // Stands in for Java.Util.LinkedList, Java.Util.Calendar, Java.Util.Random of Mono.Android (java.util.LinkedList, java.util.Calendar, java.util.Random): plain Java objects of the JavaHost stand-in,
-// with only the members the project calls.
+// with only the members the project calls; CalendarInvoker wraps a calendar Java hands over.
 using System;
 using Android.Runtime;
 
@@ -29,6 +29,11 @@ namespace Java.Util
 			: base (javaReference, transfer)
 		{
 		}
+	}
+
+	internal sealed class CalendarInvoker : Calendar
+	{
+		public CalendarInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/util/Random", DoNotGenerateAcw = true)]
