@@ -11,6 +11,10 @@ namespace Prisatix.Xamarin.Binding.Android.Crash {
 	[global::Android.Runtime.Register ("com/prisatix/android/agent/crash/StacktraceProcessor", "", "Prisatix.Xamarin.Binding.Android.Crash.IStacktraceProcessorInvoker")]
 	public partial interface IStacktraceProcessor : IJavaObject, IJavaPeerable {
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prisatix.android.agent.crash']/interface[@name='StacktraceProcessor']/method[@name='process' and count(parameter)=0]"
+		[Register ("process", "()Lcom/prisatix/android/agent/crash/StacktraceData;", "GetProcessHandler:Prisatix.Xamarin.Binding.Android.Crash.IStacktraceProcessorInvoker, Prisatix.Xamarin.Binding.Android")]
+		global::Prisatix.Xamarin.Binding.Android.Crash.StacktraceData Process ();
+
 	}
 
 	[global::Android.Runtime.Register ("com/prisatix/android/agent/crash/StacktraceProcessor", DoNotGenerateAcw=true)]
@@ -68,6 +72,30 @@ namespace Prisatix.Xamarin.Binding.Android.Crash {
 			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_process;
+#pragma warning disable 0169
+		static Delegate GetProcessHandler ()
+		{
+			if (cb_process == null)
+				cb_process = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_Process);
+			return cb_process;
+		}
+
+		static IntPtr n_Process (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Prisatix.Xamarin.Binding.Android.Crash.IStacktraceProcessor __this = global::Java.Lang.Object.GetObject<global::Prisatix.Xamarin.Binding.Android.Crash.IStacktraceProcessor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Process ());
+		}
+#pragma warning restore 0169
+
+		IntPtr id_process;
+		public unsafe global::Prisatix.Xamarin.Binding.Android.Crash.StacktraceData Process ()
+		{
+			if (id_process == IntPtr.Zero)
+				id_process = JNIEnv.GetMethodID (class_ref, "process", "()Lcom/prisatix/android/agent/crash/StacktraceData;");
+			return global::Java.Lang.Object.GetObject<global::Prisatix.Xamarin.Binding.Android.Crash.StacktraceData> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_process), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }
