@@ -1,4 +1,4 @@
-// Job 5: crashes reported to the agent, and the stack-trace processors that turn them into StacktraceData.
+// Job 5: crashes reported to the agent, and the stack-trace processors (the factory's choice too) that turn them into StacktraceData.
 using Android.Runtime;
 using Prisatix.Xamarin.Binding.Android;
 using Prisatix.Xamarin.Binding.Android.Conf;
@@ -21,6 +21,8 @@ static partial class Program
 		Console.WriteLine ($"   converted: '{XamarinStacktraceProcessor.ConvertToXamarinOrNull (crash)}'");
 		var chosen = new StacktraceProcessorFactory ().DetermineCrashProcessor (crash, new ConfigurationPreset ().InstrumentationFlavor);
 		Console.WriteLine ($"   factory chose {chosen.GetType ().Name}, reason limit {StacktraceProcessorFactory.MaxReasonLength}");
+		var chosenData = chosen.Process ();
+		Console.WriteLine ($"   factory's processor processed: {chosenData.GetType ().Name}");
 		var own = new StacktraceData ("Crash", "bad band", "at TELMEVO.Data.Bands.Find ()", PlatformType.Xamarin);
 		Console.WriteLine ($"   stacktrace '{own.Stacktrace}'");
 		PrintCalls ("Stack-trace processing");

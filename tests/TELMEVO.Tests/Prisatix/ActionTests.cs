@@ -1,4 +1,6 @@
 using Android.Runtime;
+using Com.Prisatix.Android.Lifecycle;
+using Com.Prisatix.Android.Lifecycle.Action;
 using Com.Prisatix.Android.Useraction;
 using Prisatix.Xamarin.Binding.Android;
 using Prisatix.Xamarin.Binding.Android.Data;
@@ -20,6 +22,13 @@ public class ActionTests
     {
         public Auto() : base("managed", null, 1) { }
         public override int OnWrFinished(long p0) => (int)p0 * 2;
+    }
+
+    sealed class Aggregator : ActionAggregatorImpl
+    {
+        public Aggregator() : base(null!) { }
+        public object[] Got = [];
+        public override void AggregateAction(ILifecycleAction p0, IUserAction p1, LifecycleController p2) => Got = [p0, p1];
     }
 
     static IDTXAction ActionFromJava() =>
@@ -114,5 +123,18 @@ public class ActionTests
         Assert.Equal(left, listener.Left!.Handle);
 
         Assert.Equal(42, JavaHost.Call(new Auto().Handle, "onWrFinished", "(J)I", 21L));
+    }
+
+    // Java handing an app's aggregator objects of classes no package table lists: each arrives as the type its Register name binds
+    [Fact]
+    public void JavaHandsAnAggregatorClassesKnownByTheirRegisterName()
+    {
+        var aggregator = new Aggregator();
+        var lifecycleAction = JavaHost.NewObject("com/prisatix/android/lifecycle/action/LifecycleActionImpl");
+        var wrapper = JavaHost.NewObject("com/prisatix/android/useraction/DTXAutoActionWrapper");
+        JavaHost.Call(aggregator.Handle, "aggregateAction", "(Lcom/prisatix/android/lifecycle/action/LifecycleAction;Lcom/prisatix/android/useraction/UserAction;Lcom/prisatix/android/lifecycle/LifecycleController;)V",
+            lifecycleAction, wrapper, null!);
+        Assert.Equal(lifecycleAction, Assert.IsType<LifecycleActionImpl>(aggregator.Got[0]).Handle);
+        Assert.Equal(wrapper, Assert.IsType<DTXAutoActionWrapper>(aggregator.Got[1]).Handle);
     }
 }

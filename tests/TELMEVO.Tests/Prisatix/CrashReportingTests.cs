@@ -23,6 +23,12 @@ public class CrashReportingTests
         public override IStacktraceProcessor DetermineCrashProcessor(Java.Lang.Throwable p0, InstrumentationFlavor p1) => Processor;
     }
 
+    sealed class Processor : Java.Lang.Object, IStacktraceProcessor
+    {
+        public readonly StacktraceData Data = new("Crash", "bad band", "at Bands.Find ()", PlatformType.Xamarin);
+        public StacktraceData Process() => Data;
+    }
+
     static List<JavaCall> CallsOn(IntPtr receiver) => JavaHost.CallLog.Where(c => c.Receiver == receiver).ToList();
 
     // crashes reported through CrashReporter reach the agent with their arguments in order
@@ -78,5 +84,18 @@ public class CrashReportingTests
         var factory = new Factory();
         var answer = JavaHost.Call(factory.Handle, "determineCrashProcessor", "(Ljava/lang/Throwable;Lcom/prisatix/android/agent/conf/InstrumentationFlavor;)Lcom/prisatix/android/agent/crash/StacktraceProcessor;", crash, null!);
         Assert.Same(factory.Processor, answer);
+    }
+
+    // Java calling process() on an app's own processor gets its data; the processor the factory returns processes on the Java side
+    [Fact]
+    public void ProcessorsProcessThroughTheirInterface()
+    {
+        var processor = new Processor();
+        Assert.Same(processor.Data, JavaHost.Call(processor.Handle, "process", "()Lcom/prisatix/android/agent/crash/StacktraceData;"));
+
+        var chosen = new StacktraceProcessorFactory().DetermineCrashProcessor(new Java.Lang.Throwable(), new ConfigurationPreset().InstrumentationFlavor);
+        var data = chosen.Process();
+        Assert.Equal("process", CallsOn(chosen.Handle).Single().Method);
+        Assert.Equal("com/prisatix/android/agent/crash/StacktraceData", JavaHost.Get(data.Handle).ClassName);
     }
 }
