@@ -1,7 +1,8 @@
 // Stands in for the Android host's part of starting an app (the launcher and ActivityThread): it creates the
 // Application, creates and starts the activity marked MainLauncher, and shows its window. Here the window is
 // written out: what the shown pages display as lines of text (titles, toolbar items, texts, list items, the
-// native views of renderers) and each SKCanvasView as a PNG; a tap reaches the first thing showing the text.
+// native views of renderers, cells drawn by theirs) and each SKCanvasView as a PNG; a tap reaches the first thing
+// showing the text, a typed value the input field after a label.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -45,16 +46,16 @@ namespace Android.Launcher
             return Activity;
         }
 
-        static IEnumerable<Type> AndroidTypes(string file)
+        static IEnumerable<System.Type> AndroidTypes(string file)
         {
             try
             {
                 var assembly = Assembly.LoadFrom(file);
-                return assembly.GetReferencedAssemblies().Any(r => r.Name == "Mono.Android") ? assembly.GetTypes() : Type.EmptyTypes;
+                return assembly.GetReferencedAssemblies().Any(r => r.Name == "Mono.Android") ? assembly.GetTypes() : System.Type.EmptyTypes;
             }
             catch (BadImageFormatException)
             {
-                return Type.EmptyTypes;
+                return System.Type.EmptyTypes;
             }
         }
 
@@ -69,13 +70,28 @@ namespace Android.Launcher
             return items.Select(i => i.Line).ToList();
         });
 
-        // Taps the first thing shown (list item, button, toolbar item, segment) that shows the text; the tap runs
-        // on the host's thread, as the app may wait there for work that needs the main thread.
+        // Taps the first thing shown (list item, button, toolbar item, segment, clickable cell) that shows the text;
+        // the tap runs on the host's thread, as the app may wait there for work that needs the main thread.
         public bool Tap(string text)
         {
-            var item = OnMainThread(() => Items().FirstOrDefault(i => i.Tap != null && i.Text == text));
+            var item = OnMainThread(() => Items().FirstOrDefault(i => i.Tap != null && (i.Text == text || i.Detail == text)));
             item?.Tap();
             return item != null;
+        }
+
+        // Types the value into the input field that follows the label showing the text, as on a device: the field
+        // gets focus, its text becomes the value, return is pressed, the field loses focus.
+        public bool Type(string label, string value)
+        {
+            var input = OnMainThread(() => Items().SkipWhile(i => i.Text != label || i.Tap != null).FirstOrDefault(i => i.Input != null)?.Input);
+            if (input == null)
+                return false;
+            var controller = (IElementController)input;
+            controller.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, true);
+            controller.SetValueFromRenderer(Entry.TextProperty, value);
+            (input as IEntryController)?.SendCompleted();
+            controller.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, false);
+            return true;
         }
 
         // The window is read and painted on the main thread, between the app's own work there (here it runs at once).
@@ -91,7 +107,9 @@ namespace Android.Launcher
             public int Depth;
             public string Line;
             public string Text;
+            public string Detail;
             public Action Tap;
+            public InputView Input;
             public SKCanvasView Canvas;
         }
 
@@ -147,10 +165,11 @@ namespace Android.Launcher
             switch (view)
             {
                 case Label label:
-                    Add(items, depth, label.FormattedText?.ToString() ?? label.Text);
+                    Add(items, depth, label.FormattedText?.ToString() ?? label.Text, label.FormattedText?.ToString() ?? label.Text);
                     break;
                 case InputView input:
                     Add(items, depth, $"[{input.GetValue(Entry.TextProperty) ?? input.Placeholder}]");
+                    items[items.Count - 1].Input = input;
                     break;
                 case SKCanvasView canvas:
                     items.Add(new Item { Depth = depth, Canvas = canvas });
@@ -197,15 +216,37 @@ namespace Android.Launcher
 
         void AddCell(List<Item> items, Cell cell, int depth, Action tap, string prefix = "- ")
         {
+            // a cell drawn by its renderer shows its native view's texts; a tap clicks the view when it is clickable
+            if (CellFactory.GetCell(cell, Activity) is AView nativeView)
+            {
+                var texts = new List<string>();
+                AddTexts(texts, nativeView);
+                AddCellLine(items, depth, prefix, texts.First(), texts.Skip(1).FirstOrDefault(), nativeView.Clickable ? () => nativeView.PerformClick() : tap);
+                return;
+            }
             switch (cell)
             {
                 case TextCell textCell:
-                    Add(items, depth, prefix + textCell.Text + (string.IsNullOrEmpty(textCell.Detail) ? "" : $" ({textCell.Detail})"), textCell.Text, tap);
+                    AddCellLine(items, depth, prefix, textCell.Text, textCell.Detail, tap);
                     break;
                 case ViewCell viewCell:
                     AddView(items, viewCell.View, depth);
                     break;
             }
+        }
+
+        static void AddCellLine(List<Item> items, int depth, string prefix, string text, string detail, Action tap)
+        {
+            Add(items, depth, prefix + text + (string.IsNullOrEmpty(detail) ? "" : $" ({detail})"), text, tap);
+            items[items.Count - 1].Detail = detail;
+        }
+
+        static void AddTexts(List<string> texts, AView view)
+        {
+            if (view is Android.Widget.TextView textView && !string.IsNullOrEmpty(textView.Text))
+                texts.Add(textView.Text);
+            for (int i = 0; view is AViewGroup group && i < group.ChildCount; i++)
+                AddTexts(texts, group.GetChildAt(i));
         }
 
         // a renderer's native view: its texts, a radio button with its state

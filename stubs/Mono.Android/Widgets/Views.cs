@@ -1,5 +1,6 @@
 // Stands in for Android.Views (View, ViewGroup and their layout params, GravityFlags) of Mono.Android:
-// views keep what is set on them and their children, so what a renderer built can be read back.
+// views keep what is set on them and their children, so what a renderer built can be read back, and a click reaches
+// their click handlers.
 using System.Collections.Generic;
 using System.Threading;
 using Android.Content;
@@ -36,6 +37,9 @@ namespace Android.Views
 		public int PaddingRight { get; private set; }
 		public int PaddingBottom { get; private set; }
 		public int MinimumHeight { get; private set; }
+		public bool Clickable { get; set; }
+
+		public event System.EventHandler Click;
 
 		public static int GenerateViewId () => Interlocked.Increment (ref lastId);
 
@@ -50,6 +54,13 @@ namespace Android.Views
 		}
 
 		public void SetMinimumHeight (int minHeight) => MinimumHeight = minHeight;
+
+		// a tap's click: tells the view's click handlers, answering whether there were any
+		public virtual bool PerformClick ()
+		{
+			Click?.Invoke (this, System.EventArgs.Empty);
+			return Click != null;
+		}
 
 		// nothing is drawn here: a drawable's state is read from the view when asked
 		public void RefreshDrawableState ()

@@ -81,7 +81,7 @@ namespace Android.Widget
 		}
 
 		// a tap: an enabled radio button becomes checked, a checked one stays so
-		public bool PerformClick ()
+		public override bool PerformClick ()
 		{
 			if (!Enabled)
 				return false;

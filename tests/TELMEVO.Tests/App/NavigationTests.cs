@@ -8,6 +8,9 @@ public class NavigationTests
 {
     static DetailPage Detail(RootPage root) => (DetailPage)((NavigationPage)root.Detail).CurrentPage;
 
+    // the view shown in the detail page's scrolling content
+    static View Shown(DetailPage detail) => ((ContentView)((ScrollView)detail.Content).Content).Content;
+
     [Fact]
     public async Task BrowseStandardToBandsAndSelectBand()
     {
@@ -39,12 +42,12 @@ public class NavigationTests
     {
         var detail = Detail(await Host.Start());
         var item = detail.ToolbarItems.Single();
-        Assert.IsType<FrequencyView>(detail.Content);
+        Assert.IsType<FrequencyView>(Shown(detail));
         item.Command.Execute(null);
-        Assert.IsType<PowerView>(detail.Content);
+        Assert.IsType<PowerView>(Shown(detail));
         Assert.Equal("Frequencies", item.Text);
         item.Command.Execute(null);
-        Assert.IsType<FrequencyView>(detail.Content);
+        Assert.IsType<FrequencyView>(Shown(detail));
         Assert.Equal("Powers", item.Text);
     }
 

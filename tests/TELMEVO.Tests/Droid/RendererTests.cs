@@ -78,4 +78,13 @@ public class RendererTests
         Assert.False(native.AllCaps);
         Assert.Null(native.Background);
     }
+
+    [Fact]
+    public void BackOnTheBandsHeaderShowsTheStandardsAgain()
+    {
+        var host = Launch.Start("LTE FDD");
+        Assert.True(host.Tap("Back"));
+        Assert.IsType<MasterPage>(((FlyoutPage)Xamarin.Forms.Application.Current.MainPage).Flyout);
+        Assert.Contains("    - LTE TDD", host.Show());
+    }
 }

@@ -35,6 +35,8 @@ public class StartTests
         var canvas = lines.Single(l => l.EndsWith("canvas1.png>")).Trim();
         using var bitmap = SKBitmap.Decode(Path.Combine(Launch.Folder, canvas["<canvas ".Length..^1]));
         Assert.Contains(bitmap.Pixels, p => p.Alpha > 0);
+        // the page scrolls, so the graph keeps its height on a phone's screen
+        Assert.Equal(140, bitmap.Height);
     }
 
     [Fact]
