@@ -86,11 +86,14 @@ namespace Com.Prisatix.Android.Useraction {
 			if (id_customize_Ljava_lang_String_ == IntPtr.Zero)
 				id_customize_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "customize", "(Ljava/lang/String;)Ljava/lang/String;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			string __rm = JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_customize_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __rm;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				string __rm = JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_customize_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return __rm;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 	}

@@ -333,11 +333,14 @@ namespace Prisatix.Xamarin.Binding.Android {
 			if (id_reportError_Ljava_lang_String_I == IntPtr.Zero)
 				id_reportError_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "reportError", "(Ljava/lang/String;I)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reportError_Ljava_lang_String_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reportError_Ljava_lang_String_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		public unsafe void ReportError (string p0, global::Java.Lang.Throwable p1)
@@ -345,11 +348,14 @@ namespace Prisatix.Xamarin.Binding.Android {
 			if (id_reportError_Ljava_lang_String_Ljava_lang_Throwable_ == IntPtr.Zero)
 				id_reportError_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "reportError", "(Ljava/lang/String;Ljava/lang/Throwable;)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reportError_Ljava_lang_String_Ljava_lang_Throwable_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reportError_Ljava_lang_String_Ljava_lang_Throwable_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		public unsafe void ReportEvent (string p0)
@@ -357,10 +363,13 @@ namespace Prisatix.Xamarin.Binding.Android {
 			if (id_reportEvent_Ljava_lang_String_ == IntPtr.Zero)
 				id_reportEvent_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "reportEvent", "(Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
-			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reportEvent_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reportEvent_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		public unsafe void ReportValue (string p0, double p1)
@@ -368,11 +377,14 @@ namespace Prisatix.Xamarin.Binding.Android {
 			if (id_reportValue_Ljava_lang_String_D == IntPtr.Zero)
 				id_reportValue_Ljava_lang_String_D = JNIEnv.GetMethodID (class_ref, "reportValue", "(Ljava/lang/String;D)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reportValue_Ljava_lang_String_D, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reportValue_Ljava_lang_String_D, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		public unsafe void ReportValue (string p0, int p1)
@@ -380,11 +392,14 @@ namespace Prisatix.Xamarin.Binding.Android {
 			if (id_reportValue_Ljava_lang_String_I == IntPtr.Zero)
 				id_reportValue_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "reportValue", "(Ljava/lang/String;I)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reportValue_Ljava_lang_String_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reportValue_Ljava_lang_String_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		public unsafe void ReportValue (string p0, string p1)
@@ -393,12 +408,15 @@ namespace Prisatix.Xamarin.Binding.Android {
 				id_reportValue_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "reportValue", "(Ljava/lang/String;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reportValue_Ljava_lang_String_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reportValue_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		public unsafe void ReportValue (string p0, long p1)
@@ -406,11 +424,14 @@ namespace Prisatix.Xamarin.Binding.Android {
 			if (id_reportValue_Ljava_lang_String_J == IntPtr.Zero)
 				id_reportValue_Ljava_lang_String_J = JNIEnv.GetMethodID (class_ref, "reportValue", "(Ljava/lang/String;J)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reportValue_Ljava_lang_String_J, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reportValue_Ljava_lang_String_J, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		public unsafe void TagRequest (global::Java.Net.HttpURLConnection p0)

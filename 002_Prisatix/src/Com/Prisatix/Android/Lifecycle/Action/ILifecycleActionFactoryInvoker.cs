@@ -85,13 +85,16 @@ namespace Com.Prisatix.Android.Lifecycle.Action {
 			if (id_createActivityLifecycleAction_Ljava_lang_String_Lcom_prisatix_android_useraction_UserAction_Lcom_prisatix_android_agent_measurement_MeasurementPoint_ == IntPtr.Zero)
 				id_createActivityLifecycleAction_Ljava_lang_String_Lcom_prisatix_android_useraction_UserAction_Lcom_prisatix_android_agent_measurement_MeasurementPoint_ = JNIEnv.GetMethodID (class_ref, "createActivityLifecycleAction", "(Ljava/lang/String;Lcom/prisatix/android/useraction/UserAction;Lcom/prisatix/android/agent/measurement/MeasurementPoint;)Lcom/prisatix/android/lifecycle/action/LifecycleAction;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			__args [2] = new JValue (p2);
-			global::Com.Prisatix.Android.Lifecycle.Action.ILifecycleAction __ret = global::Java.Lang.Object.GetObject<global::Com.Prisatix.Android.Lifecycle.Action.ILifecycleAction> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_createActivityLifecycleAction_Ljava_lang_String_Lcom_prisatix_android_useraction_UserAction_Lcom_prisatix_android_agent_measurement_MeasurementPoint_, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				global::Com.Prisatix.Android.Lifecycle.Action.ILifecycleAction __ret = global::Java.Lang.Object.GetObject<global::Com.Prisatix.Android.Lifecycle.Action.ILifecycleAction> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_createActivityLifecycleAction_Ljava_lang_String_Lcom_prisatix_android_useraction_UserAction_Lcom_prisatix_android_agent_measurement_MeasurementPoint_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 	}

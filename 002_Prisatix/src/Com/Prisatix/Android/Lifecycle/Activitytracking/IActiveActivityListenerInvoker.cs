@@ -88,10 +88,13 @@ namespace Com.Prisatix.Android.Lifecycle.Activitytracking {
 			if (id_onActiveActivityChanged_Ljava_lang_String_ == IntPtr.Zero)
 				id_onActiveActivityChanged_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onActiveActivityChanged", "(Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (Handle, id_onActiveActivityChanged_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (Handle, id_onActiveActivityChanged_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 	}
 }
