@@ -11,6 +11,7 @@ namespace TELMEVO.Data
         }
         public ChannelStats Stats { get { return new ChannelStats(this); } }
         private Dictionary<int, float> channelList;
+        private LinkEntry[] channelListSource;
         public Dictionary<int, float> ChannelList
         {
             get
@@ -18,8 +19,9 @@ namespace TELMEVO.Data
                 // Channel List is a computed list of channel numbers, each element
                 // containing the channel number and the center frequency
                 
-                if (channelList == null)
+                if (channelList == null || channelListSource == null || !channelListSource.SequenceEqual(this))
                 {
+                    channelListSource = this.ToArray();
                     channelList = new Dictionary<int, float>();
                     foreach (LinkEntry entry in this)
                     {
