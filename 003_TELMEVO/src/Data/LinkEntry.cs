@@ -27,7 +27,7 @@ namespace TELMEVO.Data
                             while(i <= channelhigh.GetValueOrDefault())
                             {
                                 channelList.Add(i, freqmin.GetValueOrDefault() +
-                                                 (channelspacing.GetValueOrDefault() / channelstep.GetValueOrDefault()) *
+                                                 (channelspacing.GetValueOrDefault() / (channelstep ?? 1)) *
                                                  (i - channellow.GetValueOrDefault()));
                                 i += channelstep ?? 1;
                             }
