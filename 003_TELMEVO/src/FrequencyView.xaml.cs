@@ -4,6 +4,7 @@ using SkiaSharp;
 using SkiaSharp.Views.Forms;
 using System;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using TELMEVO.Helpers;
 using Xamarin.Forms;
@@ -23,7 +24,8 @@ namespace TELMEVO
         float maxFreq;
         float? ulFreq;
         float? dlFreq;
-        bool taskRunning = false;
+        volatile bool taskRunning = false;
+        int pressCount;
 
         SKRect currentBand;
         SKRect currentSpacing;
@@ -187,6 +189,7 @@ namespace TELMEVO
                 }
                 skiaCanvas.DrawLine(x, this.currentBand.Bottom - height, x, this.currentBand.Bottom, strPaint);
             }
+            strPaint.Dispose();
             canvasOverlay.InvalidateSurface();
         }
 
@@ -249,6 +252,7 @@ namespace TELMEVO
                 spacePath.LineTo(currentSpacing.Right - cut, yCoord - cut);
                 spacePath.LineTo(currentSpacing.Left + cut, yCoord - cut);
                 skiaCanvas.DrawPath(spacePath, textPaint);
+                spacePath.Dispose();
 
                 textPaint.Color = new SKColor(255, 255, 255);
                 textPaint.TextAlign = Center;
@@ -279,6 +283,7 @@ namespace TELMEVO
                 textPaint.Style = SKPaintStyle.Stroke;
                 textPaint.StrokeWidth = 2;
                 skiaCanvas.DrawPath(wedgePath, textPaint);
+                wedgePath.Dispose();
             }
 
             textPaint.Color = new SKColor(band.IsTDD ? Settings.TDDColor : Settings.UplinkColor);
@@ -294,6 +299,7 @@ namespace TELMEVO
                 textPaint.Style = SKPaintStyle.Stroke;
                 textPaint.StrokeWidth = 2;
                 skiaCanvas.DrawPath(wedgePath, textPaint);
+                wedgePath.Dispose();
             }
 
             textPaint.Color = new SKColor(band.IsTDD ? Settings.TDDColor : Settings.DownlinkColor);
@@ -310,7 +316,9 @@ namespace TELMEVO
                 textPaint.Style = SKPaintStyle.Stroke;
                 textPaint.StrokeWidth = 2;
                 skiaCanvas.DrawPath(wedgePath, textPaint);
+                wedgePath.Dispose();
             }
+            textPaint.Dispose();
         }
 
         #endregion
@@ -426,10 +434,11 @@ namespace TELMEVO
         void DownPressed(object sender, EventArgs e)
         {
             taskRunning = true;
+            int press = Interlocked.Increment(ref pressCount);
             Task.Factory.StartNew(() =>
             {
                 Task.Delay(1000).Wait();
-                while (taskRunning)
+                while (taskRunning && press == Volatile.Read(ref pressCount))
                 {
                     Device.BeginInvokeOnMainThread(() => { Slider.Value -= 1; });
                     Task.Delay(100).Wait();
@@ -467,10 +476,11 @@ namespace TELMEVO
         void UpPressed(object sender, EventArgs e)
         {
             taskRunning = true;
+            int press = Interlocked.Increment(ref pressCount);
             Task.Factory.StartNew(() =>
             {
                 Task.Delay(1000).Wait();
-                while (taskRunning)
+                while (taskRunning && press == Volatile.Read(ref pressCount))
                 {
                     Device.BeginInvokeOnMainThread(() => { Slider.Value += 1; });
                     Task.Delay(100).Wait();
