@@ -145,6 +145,19 @@ namespace TELMEVO.ViewModels
                         NotifyPropertyChanged(nameof(DLChannel), nameof(ULChannel), nameof(DLFrequency), nameof(ULFrequency), nameof(IsUpButtonEnabled), nameof(IsDownButtonEnabled));
                         time = DateTime.Now.Ticks;
                     }
+                    else
+                    {
+                        int pending = value;
+                        Device.StartTimer(TimeSpan.FromMilliseconds(100), () =>
+                        {
+                            if (currentSliderValue == pending)
+                            {
+                                NotifyPropertyChanged(nameof(DLChannel), nameof(ULChannel), nameof(DLFrequency), nameof(ULFrequency), nameof(IsUpButtonEnabled), nameof(IsDownButtonEnabled));
+                                time = DateTime.Now.Ticks;
+                            }
+                            return false;
+                        });
+                    }
                 }
                 else
                 {
@@ -162,14 +175,14 @@ namespace TELMEVO.ViewModels
                 {
                     if (currentBand.downlink.ChannelList.ElementAt(currentSliderValue).Key != value)
                     {
-                        if (currentBand.downlink.ChannelList.ContainsKey(value))
+                        if (currentBand.downlink.ChannelList.Keys.Take(SliderMaximum + 1).Contains(value))
                         {
                             currentSliderValue = currentBand.downlink.ChannelList.Keys.ToList().IndexOf(value);
                             NotifyPropertyChanged(nameof(DLFrequency), nameof(ULChannel), nameof(ULFrequency), nameof(SliderValue), nameof(IsUpButtonEnabled), nameof(IsDownButtonEnabled));
                         }
                         else
                         {
-                            DLChannel = currentBand.downlink.ChannelList.Select(entry => Tuple.Create(entry.Key, Math.Abs(entry.Key - value))).OrderBy(t => t.Item2).First().Item1;
+                            DLChannel = currentBand.downlink.ChannelList.Take(SliderMaximum + 1).Select(entry => Tuple.Create(entry.Key, Math.Abs(entry.Key - value))).OrderBy(t => t.Item2).First().Item1;
                         }
                     }
                 }
@@ -180,7 +193,7 @@ namespace TELMEVO.ViewModels
             get => currentBand.IsUplinkOnly ? 0 : currentBand.downlink.ChannelList.ElementAt(currentSliderValue).Value;
             set
             {
-                var possibleValue = currentBand.downlink.ChannelList.Select(entry => Tuple.Create(entry.Key, Math.Abs(entry.Value - value))).OrderBy(t => t.Item2).First().Item1;
+                var possibleValue = currentBand.downlink.ChannelList.Take(SliderMaximum + 1).Select(entry => Tuple.Create(entry.Key, Math.Abs(entry.Value - value))).OrderBy(t => t.Item2).First().Item1;
                 currentSliderValue = currentBand.downlink.ChannelList.Keys.ToList().IndexOf(possibleValue);
                 NotifyPropertyChanged(nameof(DLChannel), nameof(ULChannel), nameof(ULFrequency), nameof(SliderValue), nameof(IsUpButtonEnabled), nameof(IsDownButtonEnabled));
 
@@ -197,14 +210,14 @@ namespace TELMEVO.ViewModels
 
                     if (currentBand.uplink.ChannelList.ElementAt(currentSliderValue).Key != value)
                     {
-                        if (currentBand.uplink.ChannelList.ContainsKey(value))
+                        if (currentBand.uplink.ChannelList.Keys.Take(SliderMaximum + 1).Contains(value))
                         {
                             currentSliderValue = currentBand.uplink.ChannelList.Keys.ToList().IndexOf(value);
                             NotifyPropertyChanged(nameof(DLFrequency), nameof(DLChannel), nameof(ULFrequency), nameof(SliderValue), nameof(IsUpButtonEnabled), nameof(IsDownButtonEnabled));
                         }
                         else
                         {
-                            ULChannel = currentBand.uplink.ChannelList.Select(entry => Tuple.Create(entry.Key, Math.Abs(entry.Key - value))).OrderBy(t => t.Item2).First().Item1;
+                            ULChannel = currentBand.uplink.ChannelList.Take(SliderMaximum + 1).Select(entry => Tuple.Create(entry.Key, Math.Abs(entry.Key - value))).OrderBy(t => t.Item2).First().Item1;
                         }
                     }
                 }
@@ -217,7 +230,7 @@ namespace TELMEVO.ViewModels
             {
                 if (!(currentBand.IsTDD || currentBand.IsDownlinkOnly))
                 {
-                    var possibleValue = currentBand.uplink.ChannelList.Select(entry => Tuple.Create(entry.Key, Math.Abs(entry.Value - value))).OrderBy(t => t.Item2).First().Item1;
+                    var possibleValue = currentBand.uplink.ChannelList.Take(SliderMaximum + 1).Select(entry => Tuple.Create(entry.Key, Math.Abs(entry.Value - value))).OrderBy(t => t.Item2).First().Item1;
                     currentSliderValue = currentBand.uplink.ChannelList.Keys.ToList().IndexOf(possibleValue);
                     NotifyPropertyChanged(nameof(DLChannel), nameof(ULChannel), nameof(DLFrequency), nameof(SliderValue), nameof(IsUpButtonEnabled), nameof(IsDownButtonEnabled));
                 }
