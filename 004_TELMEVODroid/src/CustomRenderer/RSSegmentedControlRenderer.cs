@@ -34,6 +34,12 @@ namespace TELMEVO.Droid.CustomRenderer
         {
             base.OnElementChanged(e);
 
+            if (e.OldElement != null)
+            {
+                e.OldElement.SegmentsChanged -= Element_SegmentsChanged;
+                e.OldElement.ItemSelected -= Element_ItemSelected;
+            }
+
             if (e.NewElement != null)
             {
                 RsSegmentedControl c = e.NewElement;
@@ -47,10 +53,10 @@ namespace TELMEVO.Droid.CustomRenderer
                     radioGroup.SetPadding(4 * px, 4 * px, 1 * px, 4 * px);
                     radioGroup.SetMinimumHeight(30 * px);
                     SetNativeControl(radioGroup);
-                    Element.SegmentsChanged += Element_SegmentsChanged;
-                    Element.ItemSelected += Element_ItemSelected;
                     Control.SetOnCheckedChangeListener(this);
                 }
+                c.SegmentsChanged += Element_SegmentsChanged;
+                c.ItemSelected += Element_ItemSelected;
             }
 
             if (Control != null && Element != null)
@@ -171,8 +177,11 @@ namespace TELMEVO.Droid.CustomRenderer
         /// <param name="disposing"></param>
         protected override void Dispose(bool disposing)
         {
-            Element.SegmentsChanged -= Element_SegmentsChanged;
-            Element.ItemSelected -= Element_ItemSelected;
+            if (Element != null)
+            {
+                Element.SegmentsChanged -= Element_SegmentsChanged;
+                Element.ItemSelected -= Element_ItemSelected;
+            }
             base.Dispose(disposing);
         }
     }
