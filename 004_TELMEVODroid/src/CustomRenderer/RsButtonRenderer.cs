@@ -21,6 +21,8 @@ namespace TELMEVO.Droid.CustomRenderer
             base.OnElementChanged(e);
 
             RsButton oldButton = e.NewElement as RsButton;
+            if (oldButton == null)
+                return;
 
             var nativeButton = Control;
             var csl = new Android.Content.Res.ColorStateList(new int[][] { new int[] { Android.Resource.Attribute.StateEnabled },
