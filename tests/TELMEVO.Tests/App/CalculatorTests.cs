@@ -1,5 +1,6 @@
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
+using TELMEVO.Data;
 using TELMEVO.ViewModels;
 using TELMEVO.Views;
 using Xamarin.Forms;
@@ -80,6 +81,26 @@ public class CalculatorTests
         slider.Value = 123;
         Assert.Equal(124, vm.DLChannel);
         Assert.False(vm.IsUpButtonEnabled);
+    }
+
+    [Fact]
+    public void DownlinkLongerThanUplinkKeepsBothLinksInRange()
+    {
+        var (_, vm) = Open("LTE FDD", "Band 66");
+        vm.DLFrequency = 2199.9f;
+        Assert.Equal((67135, 132671), (vm.DLChannel, vm.ULChannel));
+        Assert.Equal(1779.9f, vm.ULFrequency, 2);
+        vm.SliderValue = 0;
+        vm.DLChannel = 67335;
+        Assert.Equal(132671, vm.ULChannel);
+    }
+
+    [Fact]
+    public void EntryWithoutChannelStepStepsByOne()
+    {
+        var entry = new LinkEntry { channellow = 1, channelhigh = 3, freqmin = 100, channelspacing = 0.2f };
+        Assert.Equal(new[] { 1, 2, 3 }, entry.ChannelList.Keys);
+        Assert.Equal(100.4f, entry.ChannelList[3], 3);
     }
 
     [Theory]
