@@ -20,8 +20,8 @@ namespace TELMEVO.Droid.CustomRenderer
         {
             base.OnElementChanged(e);
 
-            RsButton oldButton = e.NewElement as RsButton;
-            if (oldButton == null)
+            RsButton button = e.NewElement as RsButton;
+            if (button == null)
                 return;
 
             var nativeButton = Control;
@@ -29,7 +29,7 @@ namespace TELMEVO.Droid.CustomRenderer
                                                                             new int[] { -Android.Resource.Attribute.StateEnabled },
             },
 
-            new int[] { oldButton.TextColor.ToAndroid(),
+            new int[] { button.TextColor.ToAndroid(),
                         new RSColor(RSColor.ColorClass.grey, 9).Color.ToAndroid() });
 
             nativeButton.SetTextColor(csl);
