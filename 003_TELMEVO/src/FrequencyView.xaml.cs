@@ -27,7 +27,7 @@ namespace TELMEVO
         volatile bool taskRunning = false;
         int pressCount;
 
-        SKRect currentBand;
+        SKRect bandRect;
         SKRect currentSpacing;
         double lastX;
         #endregion
@@ -99,7 +99,7 @@ namespace TELMEVO
             var highFrequenciesY = drawBox.Height - fontMargin - highFrequencyContainerHeight;
 
             SKRect freqBox = new SKRect(drawBox.Left + 16, drawBox.Top, drawBox.Right - 16, highFrequenciesY - topPadding - 5);
-            this.currentBand = new SKRect(drawBox.Left + 32, highFrequenciesY + fontMargin, drawBox.Right - 32, drawBox.Bottom - topPadding - 5);
+            bandRect = new SKRect(drawBox.Left + 32, highFrequenciesY + fontMargin, drawBox.Right - 32, drawBox.Bottom - topPadding - 5);
             strPaint.TextAlign = Left;
             skiaCanvas.DrawText(labels[0], freqBox.Left - 2, topPadding + freqBox.Bottom, strPaint);
             strPaint.TextAlign = Center;
@@ -109,11 +109,11 @@ namespace TELMEVO
             skiaCanvas.DrawText(labels[3], freqBox.Right + 2, topPadding + freqBox.Bottom, strPaint);
             strPaint.TextSize = 11 * heightCorrection;
             strPaint.TextAlign = Left;
-            skiaCanvas.DrawText(labels[4], this.currentBand.Left - 2, topPadding + this.currentBand.Bottom + 2, strPaint);
+            skiaCanvas.DrawText(labels[4], bandRect.Left - 2, topPadding + bandRect.Bottom + 2, strPaint);
             strPaint.TextAlign = Center;
-            skiaCanvas.DrawText(channelSpacing, this.currentBand.MidX, topPadding + this.currentBand.Bottom + 2, strPaint);
+            skiaCanvas.DrawText(channelSpacing, bandRect.MidX, topPadding + bandRect.Bottom + 2, strPaint);
             strPaint.TextAlign = Right;
-            skiaCanvas.DrawText(labels[5], this.currentBand.Right + 2, topPadding + this.currentBand.Bottom + 2, strPaint);
+            skiaCanvas.DrawText(labels[5], bandRect.Right + 2, topPadding + bandRect.Bottom + 2, strPaint);
 
             float scaleFactor = freqBox.Width / maxFreq;
             float startX = startFreq * scaleFactor;
@@ -151,43 +151,43 @@ namespace TELMEVO
             skiaCanvas.DrawRect(filledSelection, strPaint);
 
             float freqSize = endFreq - startFreq;
-            scaleFactor = this.currentBand.Width / freqSize;
+            scaleFactor = bandRect.Width / freqSize;
             strPaint.StrokeWidth = 2;
-            skiaCanvas.DrawLine(filledSelection.Left, filledSelection.Bottom, this.currentBand.Left, this.currentBand.Bottom, strPaint);
-            skiaCanvas.DrawLine(filledSelection.Right, filledSelection.Bottom, this.currentBand.Right, this.currentBand.Bottom, strPaint);
-            skiaCanvas.DrawLine(filledSelection.Left, filledSelection.Top + 1, this.currentBand.Left, this.currentBand.Top + this.currentBand.Height / 5, strPaint);
-            skiaCanvas.DrawLine(filledSelection.Right, filledSelection.Top + 1, this.currentBand.Right, this.currentBand.Top + this.currentBand.Height / 5, strPaint);
+            skiaCanvas.DrawLine(filledSelection.Left, filledSelection.Bottom, bandRect.Left, bandRect.Bottom, strPaint);
+            skiaCanvas.DrawLine(filledSelection.Right, filledSelection.Bottom, bandRect.Right, bandRect.Bottom, strPaint);
+            skiaCanvas.DrawLine(filledSelection.Left, filledSelection.Top + 1, bandRect.Left, bandRect.Top + bandRect.Height / 5, strPaint);
+            skiaCanvas.DrawLine(filledSelection.Right, filledSelection.Top + 1, bandRect.Right, bandRect.Top + bandRect.Height / 5, strPaint);
 
             strPaint.Color = new SKColor(255, 255, 255, 85);
             strPaint.StrokeWidth = 1;
-            skiaCanvas.DrawRect(new SKRect(this.currentBand.Left, this.currentBand.Top + this.currentBand.Height / 5, this.currentBand.Right, this.currentBand.Bottom), strPaint);
+            skiaCanvas.DrawRect(new SKRect(bandRect.Left, bandRect.Top + bandRect.Height / 5, bandRect.Right, bandRect.Bottom), strPaint);
             strPaint.Color = new SKColor(255, 255, 255, 255);
-            skiaCanvas.DrawLine(this.currentBand.Left, this.currentBand.Top, this.currentBand.Left, this.currentBand.Bottom, strPaint);
-            skiaCanvas.DrawLine(this.currentBand.Right, this.currentBand.Top, this.currentBand.Right, this.currentBand.Bottom, strPaint);
-            skiaCanvas.DrawLine(this.currentBand.Right, this.currentBand.Bottom, this.currentBand.Left, this.currentBand.Bottom, strPaint);
+            skiaCanvas.DrawLine(bandRect.Left, bandRect.Top, bandRect.Left, bandRect.Bottom, strPaint);
+            skiaCanvas.DrawLine(bandRect.Right, bandRect.Top, bandRect.Right, bandRect.Bottom, strPaint);
+            skiaCanvas.DrawLine(bandRect.Right, bandRect.Bottom, bandRect.Left, bandRect.Bottom, strPaint);
 
             int step = 10;
             for (int r = ((int)startFreq / step + 1) * step; r < endFreq; r += step)
             {
-                float x = this.currentBand.Left + (r - startFreq) * scaleFactor;
+                float x = bandRect.Left + (r - startFreq) * scaleFactor;
                 float height = 0f;
                 if (r % 1000 == 0)
                 {
-                    height = this.currentBand.Height;
+                    height = bandRect.Height;
                 }
                 else if (r % 500 == 0)
                 {
-                    height = this.currentBand.Height / 2;
+                    height = bandRect.Height / 2;
                 }
                 else if (r % 100 == 0)
                 {
-                    height = this.currentBand.Height / 4;
+                    height = bandRect.Height / 4;
                 }
                 else
                 {
-                    height = this.currentBand.Height / 8;
+                    height = bandRect.Height / 8;
                 }
-                skiaCanvas.DrawLine(x, this.currentBand.Bottom - height, x, this.currentBand.Bottom, strPaint);
+                skiaCanvas.DrawLine(x, bandRect.Bottom - height, x, bandRect.Bottom, strPaint);
             }
             strPaint.Dispose();
             canvasOverlay.InvalidateSurface();
@@ -213,7 +213,7 @@ namespace TELMEVO
             textPaint.MeasureText("0", ref sample);
 
             float freqSize = endFreq - startFreq;
-            float scaleFactor = currentBand.Width / freqSize;
+            float scaleFactor = bandRect.Width / freqSize;
             float? ul = (ulFreq - startFreq) * scaleFactor;
             float? dl = (dlFreq - startFreq) * scaleFactor;
             float freqSpace = ulFreq == 0 || dlFreq == 0 ? 0 : Math.Abs(ulFreq.GetValueOrDefault() - dlFreq.GetValueOrDefault());
@@ -233,7 +233,7 @@ namespace TELMEVO
                 start = ul < dl ? ul.GetValueOrDefault() : dl.GetValueOrDefault();
                 end = ul < dl ? dl.GetValueOrDefault() : ul.GetValueOrDefault();
             }
-            currentSpacing = new SKRect(currentBand.Left + start, currentBand.Top, currentBand.Left + end, currentBand.Bottom);
+            currentSpacing = new SKRect(bandRect.Left + start, bandRect.Top, bandRect.Left + end, bandRect.Bottom);
 
             if (currentSpacing.Width > 10)
             {
@@ -271,14 +271,14 @@ namespace TELMEVO
                 float tddCoord = ul == null ? dl.GetValueOrDefault() : ul.GetValueOrDefault();
 
                 var wedgePath = new SKPath();
-                wedgePath.MoveTo(currentBand.Left + tddCoord, currentBand.Top + 10);
-                wedgePath.LineTo(currentBand.Left + tddCoord - 8, currentBand.Top);
-                wedgePath.LineTo(currentBand.Left + tddCoord + 8, currentBand.Top);
-                wedgePath.LineTo(currentBand.Left + tddCoord, currentBand.Top + 10);
-                wedgePath.LineTo(currentBand.Left + tddCoord, currentBand.Bottom - 10);
-                wedgePath.LineTo(currentBand.Left + tddCoord + 8, currentBand.Bottom);
-                wedgePath.LineTo(currentBand.Left + tddCoord - 8, currentBand.Bottom);
-                wedgePath.LineTo(currentBand.Left + tddCoord, currentBand.Bottom - 10);
+                wedgePath.MoveTo(bandRect.Left + tddCoord, bandRect.Top + 10);
+                wedgePath.LineTo(bandRect.Left + tddCoord - 8, bandRect.Top);
+                wedgePath.LineTo(bandRect.Left + tddCoord + 8, bandRect.Top);
+                wedgePath.LineTo(bandRect.Left + tddCoord, bandRect.Top + 10);
+                wedgePath.LineTo(bandRect.Left + tddCoord, bandRect.Bottom - 10);
+                wedgePath.LineTo(bandRect.Left + tddCoord + 8, bandRect.Bottom);
+                wedgePath.LineTo(bandRect.Left + tddCoord - 8, bandRect.Bottom);
+                wedgePath.LineTo(bandRect.Left + tddCoord, bandRect.Bottom - 10);
                 skiaCanvas.DrawPath(wedgePath, textPaint);
                 textPaint.Style = SKPaintStyle.Stroke;
                 textPaint.StrokeWidth = 2;
@@ -290,11 +290,11 @@ namespace TELMEVO
             if (ul != null)
             {
                 var wedgePath = new SKPath();
-                wedgePath.MoveTo(currentBand.Left + ul.GetValueOrDefault(), currentBand.Top);
-                wedgePath.LineTo(currentBand.Left + ul.GetValueOrDefault(), currentBand.Bottom - 10);
-                wedgePath.LineTo(currentBand.Left + ul.GetValueOrDefault() + 8, currentBand.Bottom);
-                wedgePath.LineTo(currentBand.Left + ul.GetValueOrDefault() - 8, currentBand.Bottom);
-                wedgePath.LineTo(currentBand.Left + ul.GetValueOrDefault(), currentBand.Bottom - 10);
+                wedgePath.MoveTo(bandRect.Left + ul.GetValueOrDefault(), bandRect.Top);
+                wedgePath.LineTo(bandRect.Left + ul.GetValueOrDefault(), bandRect.Bottom - 10);
+                wedgePath.LineTo(bandRect.Left + ul.GetValueOrDefault() + 8, bandRect.Bottom);
+                wedgePath.LineTo(bandRect.Left + ul.GetValueOrDefault() - 8, bandRect.Bottom);
+                wedgePath.LineTo(bandRect.Left + ul.GetValueOrDefault(), bandRect.Bottom - 10);
                 skiaCanvas.DrawPath(wedgePath, textPaint);
                 textPaint.Style = SKPaintStyle.Stroke;
                 textPaint.StrokeWidth = 2;
@@ -307,11 +307,11 @@ namespace TELMEVO
             {
                 textPaint.Style = SKPaintStyle.Fill;
                 var wedgePath = new SKPath();
-                wedgePath.MoveTo(currentBand.Left + dl.GetValueOrDefault(), currentBand.Bottom);
-                wedgePath.LineTo(currentBand.Left + dl.GetValueOrDefault(), currentBand.Top + 10);
-                wedgePath.LineTo(currentBand.Left + dl.GetValueOrDefault() + 8, currentBand.Top);
-                wedgePath.LineTo(currentBand.Left + dl.GetValueOrDefault() - 8, currentBand.Top);
-                wedgePath.LineTo(currentBand.Left + dl.GetValueOrDefault(), currentBand.Top + 10);
+                wedgePath.MoveTo(bandRect.Left + dl.GetValueOrDefault(), bandRect.Bottom);
+                wedgePath.LineTo(bandRect.Left + dl.GetValueOrDefault(), bandRect.Top + 10);
+                wedgePath.LineTo(bandRect.Left + dl.GetValueOrDefault() + 8, bandRect.Top);
+                wedgePath.LineTo(bandRect.Left + dl.GetValueOrDefault() - 8, bandRect.Top);
+                wedgePath.LineTo(bandRect.Left + dl.GetValueOrDefault(), bandRect.Top + 10);
                 skiaCanvas.DrawPath(wedgePath, textPaint);
                 textPaint.Style = SKPaintStyle.Stroke;
                 textPaint.StrokeWidth = 2;
@@ -506,10 +506,10 @@ namespace TELMEVO
 
                 double currentZoom = (canvas.CanvasSize.Width / canvas.Width);
                 double maxSlider = Slider.Maximum;
-                double currentCoreSize = (currentBand.Width - currentSpacing.Width) / currentZoom;
+                double currentCoreSize = (bandRect.Width - currentSpacing.Width) / currentZoom;
                 double scaleFactor = (maxSlider / currentCoreSize);
-                double deltaXScaled = e.TotalX - lastX;
-                double scaledDeltaX = scaleFactor * deltaXScaled;
+                double deltaX = e.TotalX - lastX;
+                double scaledDeltaX = scaleFactor * deltaX;
 
                 Slider.Value += scaledDeltaX;
                 lastX = e.TotalX;
