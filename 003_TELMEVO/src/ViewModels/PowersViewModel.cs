@@ -17,13 +17,11 @@ namespace TELMEVO.ViewModels
 
         public PowersViewModel()
         {
-            var find = Array.FindIndex(currentBand.powers, obj => obj.enabled == true);
-            SelectedSegment = find;
+            SelectedSegment = Array.FindIndex(currentBand.powers, powerClass => powerClass.enabled == true);
             Data.Data.Factory.Instance.DataObject.BandChangedEvent += (sender, e) => {
                 currentBand = Data.Data.Factory.Instance.DataObject.CurrentBand;
                 NotifyPropertyChanged("");
-                var find2 = Array.FindIndex(currentBand.powers, obj => obj.enabled == true);
-                SelectedSegment = find2;
+                SelectedSegment = Array.FindIndex(currentBand.powers, powerClass => powerClass.enabled == true);
             };
             NotifyPropertyChanged("");
         }
@@ -32,17 +30,17 @@ namespace TELMEVO.ViewModels
         {
             get
             {
-                List<RsSegment> whocares = new List<RsSegment>();
+                List<RsSegment> segments = new List<RsSegment>();
                 foreach (PowerClass powerClass in currentBand.powers)
                 {
-                    whocares.Add(new RsSegment
+                    segments.Add(new RsSegment
                     {
                         Text = powerClass.label,
                         IsEnabled = powerClass.enabled
 
                     });
                 }
-                return whocares;
+                return segments;
             }
         }
 
@@ -195,22 +193,22 @@ namespace TELMEVO.ViewModels
                                 Height = new GridLength(1, GridUnitType.Auto),
                             });
 
-                        var def = powerClass.entries[i].enabled == true ? Color.White : Color.FromHex("33FFFFFF");
+                        var textColor = powerClass.entries[i].enabled == true ? Color.White : Color.FromHex("33FFFFFF");
 
                         grid.Children.Add(new RSLabel()
                         {
                             Text = powerClass.entries[i].PCL,
-                            TextColor = def
+                            TextColor = textColor
                         }, 0, i + 1);
                         grid.Children.Add(new RSLabel()
                         {
                             Text = powerClass.entries[i].g,
-                            TextColor = def
+                            TextColor = textColor
                         }, 1, i + 1);
                         grid.Children.Add(new RSLabel()
                         {
                             Text = powerClass.entries[i].power,
-                            TextColor = def
+                            TextColor = textColor
                         }, 2, i + 1);
                     }
                 }
