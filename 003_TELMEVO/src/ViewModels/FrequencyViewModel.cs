@@ -193,8 +193,8 @@ namespace TELMEVO.ViewModels
             get => currentBand.IsUplinkOnly ? 0 : currentBand.downlink.ChannelList.ElementAt(currentSliderValue).Value;
             set
             {
-                var possibleValue = currentBand.downlink.ChannelList.Take(SliderMaximum + 1).Select(entry => Tuple.Create(entry.Key, Math.Abs(entry.Value - value))).OrderBy(t => t.Item2).First().Item1;
-                currentSliderValue = currentBand.downlink.ChannelList.Keys.ToList().IndexOf(possibleValue);
+                var nearestChannel = currentBand.downlink.ChannelList.Take(SliderMaximum + 1).Select(entry => Tuple.Create(entry.Key, Math.Abs(entry.Value - value))).OrderBy(t => t.Item2).First().Item1;
+                currentSliderValue = currentBand.downlink.ChannelList.Keys.ToList().IndexOf(nearestChannel);
                 NotifyPropertyChanged(nameof(DLChannel), nameof(ULChannel), nameof(ULFrequency), nameof(SliderValue), nameof(IsUpButtonEnabled), nameof(IsDownButtonEnabled));
 
             }
@@ -230,8 +230,8 @@ namespace TELMEVO.ViewModels
             {
                 if (!(currentBand.IsTDD || currentBand.IsDownlinkOnly))
                 {
-                    var possibleValue = currentBand.uplink.ChannelList.Take(SliderMaximum + 1).Select(entry => Tuple.Create(entry.Key, Math.Abs(entry.Value - value))).OrderBy(t => t.Item2).First().Item1;
-                    currentSliderValue = currentBand.uplink.ChannelList.Keys.ToList().IndexOf(possibleValue);
+                    var nearestChannel = currentBand.uplink.ChannelList.Take(SliderMaximum + 1).Select(entry => Tuple.Create(entry.Key, Math.Abs(entry.Value - value))).OrderBy(t => t.Item2).First().Item1;
+                    currentSliderValue = currentBand.uplink.ChannelList.Keys.ToList().IndexOf(nearestChannel);
                     NotifyPropertyChanged(nameof(DLChannel), nameof(ULChannel), nameof(DLFrequency), nameof(SliderValue), nameof(IsUpButtonEnabled), nameof(IsDownButtonEnabled));
                 }
             }
