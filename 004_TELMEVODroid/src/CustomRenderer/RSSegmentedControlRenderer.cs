@@ -42,21 +42,21 @@ namespace TELMEVO.Droid.CustomRenderer
 
             if (e.NewElement != null)
             {
-                RsSegmentedControl c = e.NewElement;
+                RsSegmentedControl segmentedControl = e.NewElement;
                 if (Control == null)
                 {
                     var radioGroup = new RadioGroup(Context)
                     {
                         Orientation = Orientation.Horizontal,
-                        Background = ColorBox(Color.Transparent, c.NormalColor.Color, 1)
+                        Background = ColorBox(Color.Transparent, segmentedControl.NormalColor.Color, 1)
                     };
                     radioGroup.SetPadding(4 * px, 4 * px, 1 * px, 4 * px);
                     radioGroup.SetMinimumHeight(30 * px);
                     SetNativeControl(radioGroup);
                     Control.SetOnCheckedChangeListener(this);
                 }
-                c.SegmentsChanged += Element_SegmentsChanged;
-                c.ItemSelected += Element_ItemSelected;
+                segmentedControl.SegmentsChanged += Element_SegmentsChanged;
+                segmentedControl.ItemSelected += Element_ItemSelected;
             }
 
             if (Control != null && Element != null)
@@ -78,7 +78,7 @@ namespace TELMEVO.Droid.CustomRenderer
         private Drawable ColorBox(Color backgroundColor, Color borderColor, int borderWidth)
         {
             var gd = ColorBox(backgroundColor) as GradientDrawable;
-            gd.SetStroke(System.Convert.ToInt32(px) * borderWidth, borderColor.ToAndroid());
+            gd.SetStroke(px * borderWidth, borderColor.ToAndroid());
             return gd;
         }
 
