@@ -1,4 +1,4 @@
-// Job 4: a user action handed out by the agent's Java side, automatic actions, UserActionUtil and DTXAutoActionWrapper;
+// A user action handed out by the agent's Java side, automatic actions, UserActionUtil and DTXAutoActionWrapper;
 // Java handing a DTXAutoActionWrapper to the app's action aggregator and a connection to the app's own action.
 using Android.Runtime;
 using Com.Prisatix.Android.Lifecycle;

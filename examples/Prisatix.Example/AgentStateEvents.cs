@@ -1,4 +1,4 @@
-// Job 3: handlers of AdkSettings' agent-state events, raised when the agent's Java side calls the listener.
+// Handlers of AdkSettings' agent-state events, raised when the agent's Java side calls the listener.
 using Android.Runtime;
 using Prisatix.Xamarin.Binding.Android;
 

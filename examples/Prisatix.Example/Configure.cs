@@ -1,4 +1,4 @@
-// Jobs 1 and 2: the agent's configuration (preset, builder, factory, fields, modes) and the server, replay,
+// The agent's configuration (preset, builder, factory, fields, modes) and the server, replay,
 // rage-tap, session-split and user-privacy configuration handed to AdkSettings.
 using Android.Runtime;
 using Prisatix.Xamarin.Binding.Android;

@@ -1,4 +1,4 @@
-// Job 5: crashes reported to the agent, and the stack-trace processors (the factory's choice too) that turn them into StacktraceData.
+// Crashes reported to the agent, and the stack-trace processors (the factory's choice too) that turn them into StacktraceData.
 using Android.Runtime;
 using Prisatix.Xamarin.Binding.Android;
 using Prisatix.Xamarin.Binding.Android.Conf;

@@ -1,4 +1,4 @@
-// Job 6: sessions, custom segments, cloud events, lifecycle and app start, rage taps, cookies, storage and communication.
+// Sessions, custom segments, cloud events, lifecycle and app start, rage taps, cookies, storage and communication.
 using Android.App;
 using Android.Runtime;
 using Com.Prisatix.Android.Agent.Cookie;

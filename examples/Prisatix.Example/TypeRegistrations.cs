@@ -1,4 +1,4 @@
-// Job 7: a Java object of a class from each package the binding registers comes back as its managed type.
+// A Java object of a class from each package the binding registers comes back as its managed type.
 using Android.Runtime;
 
 static partial class Program
