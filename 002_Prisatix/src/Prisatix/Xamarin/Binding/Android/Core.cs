@@ -106,7 +106,7 @@ namespace Prisatix.Xamarin.Binding.Android
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue((object)p0 == null ? IntPtr.Zero : p0.Handle);
+                __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : p0.Handle);
                 _members.StaticMethods.InvokeVoidMethod("removeFromCalloutTable.(Lcom/prisatix/android/agent/CustomSegment;)V", __args);
             }
             finally
@@ -122,7 +122,7 @@ namespace Prisatix.Xamarin.Binding.Android
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue((object)p0 == null ? IntPtr.Zero : p0.Handle);
+                __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : p0.Handle);
                 _members.StaticMethods.InvokeVoidMethod("saveSegment.(Lcom/prisatix/android/agent/CustomSegment;)V", __args);
             }
             finally
@@ -139,7 +139,7 @@ namespace Prisatix.Xamarin.Binding.Android
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                 __args[0] = new JniArgumentValue(p0);
-                __args[1] = new JniArgumentValue((object)p1 == null ? IntPtr.Zero : p1.Handle);
+                __args[1] = new JniArgumentValue(p1 == null ? IntPtr.Zero : p1.Handle);
                 _members.StaticMethods.InvokeVoidMethod("startNewSession.(ZLcom/prisatix/android/agent/conf/PrivacyRules;)V", __args);
             }
             finally
@@ -155,7 +155,7 @@ namespace Prisatix.Xamarin.Binding.Android
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue((object)p0 == null ? IntPtr.Zero : p0.Handle);
+                __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : p0.Handle);
                 __args[1] = new JniArgumentValue(p1);
                 _members.StaticMethods.InvokeVoidMethod("startNewSession.(Lcom/prisatix/android/agent/data/Session;Z)V", __args);
             }

@@ -979,7 +979,7 @@ namespace Prisatix.Xamarin.Binding.Android.Conf
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                     // Only the raw handle of `p0` is passed. A null `p0` sends a Java null, and
                     // the Java constructor decides what that means.
-                    __args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                    __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                     // `StartCreateInstance` makes the Java object. When `GetType()` is a managed
                     // subclass, it allocates an instance of that subclass's Java class without
                     // running a constructor yet.
@@ -1016,7 +1016,7 @@ namespace Prisatix.Xamarin.Binding.Android.Conf
                     // configuration first, then the boolean.
                     JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                     // A null `p0` is sent as a Java null, as in the other constructor.
-                    __args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                    __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                     __args [1] = new JniArgumentValue (p1);
                     // Creates the Java object of the runtime type. The handle is bound before the
                     // Java constructor runs in `FinishCreateInstance`.
@@ -1327,7 +1327,7 @@ namespace Prisatix.Xamarin.Binding.Android.Conf
                 try {
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                     // Only the handle crosses JNI. A null `p0` becomes a Java null.
-                    __args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                    __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
                     return global::Java.Lang.Object.GetObject<global::Prisatix.Xamarin.Binding.Android.Conf.ServerConfiguration.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
@@ -1373,7 +1373,7 @@ namespace Prisatix.Xamarin.Binding.Android.Conf
                 const string __id = "withReplayConfiguration.(Lcom/prisatix/android/agent/conf/ReplayConfiguration;)Lcom/prisatix/android/agent/conf/ServerConfiguration$Builder;";
                 try {
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                    __args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                    __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                     // The result comes back as a raw local reference, which the next line turns
                     // into a `Builder` peer that owns it.
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -1535,7 +1535,7 @@ namespace Prisatix.Xamarin.Binding.Android.Conf
                 const string __id = "withSessionSplitConfiguration.(Lcom/prisatix/android/agent/conf/SessionSplitConfiguration;)Lcom/prisatix/android/agent/conf/ServerConfiguration$Builder;";
                 try {
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                    __args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                    __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
                     return global::Java.Lang.Object.GetObject<global::Prisatix.Xamarin.Binding.Android.Conf.ServerConfiguration.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
@@ -1582,7 +1582,7 @@ namespace Prisatix.Xamarin.Binding.Android.Conf
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                     // A null `Status` is sent as a Java null rather than being rejected on the
                     // managed side.
-                    __args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                    __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
                     return global::Java.Lang.Object.GetObject<global::Prisatix.Xamarin.Binding.Android.Conf.ServerConfiguration.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
@@ -1746,7 +1746,7 @@ namespace Prisatix.Xamarin.Binding.Android.Conf
                 const string __id = "withVisitStoreVersion.(Lcom/prisatix/android/agent/data/VisitStoreVersion;)Lcom/prisatix/android/agent/conf/ServerConfiguration$Builder;";
                 try {
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                    __args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                    __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
                     return global::Java.Lang.Object.GetObject<global::Prisatix.Xamarin.Binding.Android.Conf.ServerConfiguration.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {

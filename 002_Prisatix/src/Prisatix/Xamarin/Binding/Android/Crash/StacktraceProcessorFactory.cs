@@ -86,8 +86,8 @@ namespace Prisatix.Xamarin.Binding.Android.Crash
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new JniArgumentValue ((object) p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("determineCrashProcessor.(Ljava/lang/Throwable;Lcom/prisatix/android/agent/conf/InstrumentationFlavor;)Lcom/prisatix/android/agent/crash/StacktraceProcessor;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Prisatix.Xamarin.Binding.Android.Crash.IStacktraceProcessor> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
