@@ -54,8 +54,8 @@ namespace Prisatix.Xamarin.Binding.Android.Comm
             get
             {
                 const string id = "customBeaconHeaders.Ljava/util/Map;";
-                JniObjectReference field = _members.StaticFields.GetObjectValue(id);
-                return global::Android.Runtime.JavaDictionary.FromJniHandle(field.Handle, JniHandleOwnership.TransferLocalRef);
+                JniObjectReference reference = _members.StaticFields.GetObjectValue(id);
+                return global::Android.Runtime.JavaDictionary.FromJniHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
@@ -78,8 +78,8 @@ namespace Prisatix.Xamarin.Binding.Android.Comm
             get
             {
                 const string id = "keyMgrs.[Ljavax/net/ssl/KeyManager;";
-                JniObjectReference field = _members.StaticFields.GetObjectValue(id);
-                return global::Android.Runtime.JavaArray<IKeyManager>.FromJniHandle(field.Handle, JniHandleOwnership.TransferLocalRef);
+                JniObjectReference reference = _members.StaticFields.GetObjectValue(id);
+                return global::Android.Runtime.JavaArray<IKeyManager>.FromJniHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
@@ -102,8 +102,8 @@ namespace Prisatix.Xamarin.Binding.Android.Comm
             get
             {
                 const string id = "keyStore.Ljava/security/KeyStore;";
-                JniObjectReference field = _members.StaticFields.GetObjectValue(id);
-                return GetObject<Java.Security.KeyStore>(field.Handle, JniHandleOwnership.TransferLocalRef);
+                JniObjectReference reference = _members.StaticFields.GetObjectValue(id);
+                return GetObject<Java.Security.KeyStore>(reference.Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
