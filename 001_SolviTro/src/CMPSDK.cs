@@ -422,7 +422,7 @@ namespace SolviTro {
             return hasPurposesKey;
 		}
         public bool shouldShowVendor (JObject vendorRecord) {
-            var isTrue = m_serverData != null;
+            var shouldShow = m_serverData != null;
             if (m_serverData != null) {
                 var vendorId = vendorRecord ["id"].ToString ();
                 var Culture = m_serverData.GetValue ("culture").ToObject <JObject> ();
@@ -432,12 +432,12 @@ namespace SolviTro {
                     if (overriddenVendors.ContainsKey (vendorId)) {
                         var vendorOverrideData = overriddenVendors [vendorId].ToObject <JObject> ();
                         if (vendorOverrideData.ContainsKey ("active")) {
-                            isTrue = vendorOverrideData ["active"].ToObject <bool> ();
+                            shouldShow = vendorOverrideData ["active"].ToObject <bool> ();
 						}
 					}
 				}
 			}
-            return isTrue;
+            return shouldShow;
 		}
         public JObject getAllSavedConsentValuesFromDisk () {
             JObject result = new JObject ();
@@ -526,11 +526,11 @@ namespace SolviTro {
                     groupData.Add ("consent_status", "always active");
 				} else {
                     var storedValueForThisCategory = getConsentStatusForCategory (customGroupId);
-                    var theValue = "inactive";
+                    var consentStatus = "inactive";
                     if (storedValueForThisCategory > -1) {
-                        theValue = (storedValueForThisCategory == 0 ? "inactive" : "active");
+                        consentStatus = (storedValueForThisCategory == 0 ? "inactive" : "active");
 					}
-                    groupData.Add ("consent_status", theValue);
+                    groupData.Add ("consent_status", consentStatus);
 				}
                 if (Group.Properties ().Select (p => p.Name).Contains ("PurposeId") && Group ["PurposeId"].ToString ().Trim ().Length > 0) {
                     groupData.Add ("PurposeId", Group ["PurposeId"].ToString ());
@@ -571,8 +571,8 @@ namespace SolviTro {
 		}
         public void updateConsentValueForVendor (string vendorId, bool consentValue) {
             if (saveQueueVendorConsent.ContainsKey (vendorId)) {
-                var oldValueForCategory = (bool)saveQueueVendorConsent [vendorId];
-                if (oldValueForCategory != consentValue) {
+                var oldValueForVendor = (bool)saveQueueVendorConsent [vendorId];
+                if (oldValueForVendor != consentValue) {
                     saveQueueVendorConsent.Remove (vendorId);
 				}
 			} else {
@@ -581,8 +581,8 @@ namespace SolviTro {
 		}
         public void updateConsentValueForVendorLegitimateInterest (string vendorId, bool consentValue) {
             if (saveQueueVendorLegitimateInterest.ContainsKey (vendorId)) {
-                var oldValueForCategory = (bool)saveQueueVendorLegitimateInterest [vendorId];
-                if (oldValueForCategory != consentValue) {
+                var oldValueForVendor = (bool)saveQueueVendorLegitimateInterest [vendorId];
+                if (oldValueForVendor != consentValue) {
                     saveQueueVendorLegitimateInterest.Remove (vendorId);
 				}
 			} else {
@@ -980,20 +980,20 @@ namespace SolviTro {
                 return;
 			}
 			
-            var purposeIdKeys = new Hashtable (saveQueueVendorConsent);
-			var legitimateInterestKeys = new Hashtable (saveQueueVendorLegitimateInterest);
-            if ((purposeIdKeys.Keys.Count > 0 || legitimateInterestKeys.Keys.Count > 0)) {
+            var vendorConsentChanges = new Hashtable (saveQueueVendorConsent);
+			var vendorLIChanges = new Hashtable (saveQueueVendorLegitimateInterest);
+            if ((vendorConsentChanges.Keys.Count > 0 || vendorLIChanges.Keys.Count > 0)) {
                 var vendors = m_vendorListUIData ["vendors"].ToObject <JArray> ();
-                foreach (var purposeIdKey in purposeIdKeys.Keys) {
-                    m_vendorConsentUserSelections [purposeIdKey] = (bool)purposeIdKeys [purposeIdKey];
-                    foreach (var vendorToUpdate in vendors.SelectTokens ("$.[?(@.id==" + int.Parse ((string)purposeIdKey).ToString () + ")]")) {
-                        vendorToUpdate ["vendorConsentToggleIsOn"] = (bool)purposeIdKeys [purposeIdKey];
+                foreach (var vendorId in vendorConsentChanges.Keys) {
+                    m_vendorConsentUserSelections [vendorId] = (bool)vendorConsentChanges [vendorId];
+                    foreach (var vendorToUpdate in vendors.SelectTokens ("$.[?(@.id==" + int.Parse ((string)vendorId).ToString () + ")]")) {
+                        vendorToUpdate ["vendorConsentToggleIsOn"] = (bool)vendorConsentChanges [vendorId];
 					}
 				}
-                foreach (var legitimateInterestKey in legitimateInterestKeys.Keys) {
-                    m_vendorLIUserSelections [legitimateInterestKey] = (bool)legitimateInterestKeys [legitimateInterestKey];
-                    foreach (var vendorToUpdate in vendors.SelectTokens ("$.[?(@.id==" + int.Parse ((string)legitimateInterestKey).ToString () + ")]")) {
-                        vendorToUpdate ["vendorLegitimateInterestToggleIsOn"] = (bool)legitimateInterestKeys [legitimateInterestKey];
+                foreach (var vendorId in vendorLIChanges.Keys) {
+                    m_vendorLIUserSelections [vendorId] = (bool)vendorLIChanges [vendorId];
+                    foreach (var vendorToUpdate in vendors.SelectTokens ("$.[?(@.id==" + int.Parse ((string)vendorId).ToString () + ")]")) {
+                        vendorToUpdate ["vendorLegitimateInterestToggleIsOn"] = (bool)vendorLIChanges [vendorId];
 					}
 				}
                 m_vendorListUIData ["vendors"] = vendors;
@@ -1106,8 +1106,8 @@ namespace SolviTro {
 				//set the parent flags
                 foreach (JObject group in Groups.Children ()) {
                     var isParent = true;
-                    String? enstance_countId = group.GetValue ("Parent").ToString ();
-                    if (enstance_countId != null && enstance_countId.Length > 0) {
+                    String? parentId = group.GetValue ("Parent").ToString ();
+                    if (parentId != null && parentId.Length > 0) {
                         isParent = false;
 					}
                     group ["isParent"] = isParent;
@@ -1202,8 +1202,8 @@ namespace SolviTro {
             ArrayList ? OrderingArray = new ArrayList ();
             foreach (JObject group in Groups.Children ()) {
                 var isParent = true;
-                var enstance_countId = group.GetValue ("Parent").ToString ();
-                if (enstance_countId != null && enstance_countId.Length > 0) {
+                var parentId = group.GetValue ("Parent").ToString ();
+                if (parentId != null && parentId.Length > 0) {
                     isParent = false;
 				}
                 group ["isParent"] = isParent;
@@ -1274,43 +1274,43 @@ namespace SolviTro {
                             overrideObject = OverriddenVendors [vendorId].ToObject <JObject> ();
 						}
 						
-                        var eShow = true;
+                        var showVendor = true;
                         if (overrideObject != null) {
                             if (overrideObject.ContainsKey ("active")) {
-                                eShow = overrideObject ["active"].ToObject <bool> ();
+                                showVendor = overrideObject ["active"].ToObject <bool> ();
 							}
 						}
 						
-                        var eShowCTog = eShow && (vendorRecord.ContainsKey ("purposes") && vendorRecord ["purposes"].ToObject <JArray> ().Count > 0);
-                        if (eShowCTog && overrideObject != null && overrideObject.ContainsKey ("consent")) {
-                            eShowCTog = overrideObject ["consent"].ToObject <bool> ();
+                        var showConsentToggle = showVendor && (vendorRecord.ContainsKey ("purposes") && vendorRecord ["purposes"].ToObject <JArray> ().Count > 0);
+                        if (showConsentToggle && overrideObject != null && overrideObject.ContainsKey ("consent")) {
+                            showConsentToggle = overrideObject ["consent"].ToObject <bool> ();
 						}
 						
-                        var eShowLITog = eShow && (vendorRecord.ContainsKey ("legIntPurposes") && vendorRecord ["legIntPurposes"].ToObject <JArray> ().Count > 0);
-                        if (eShowLITog && overrideObject != null && overrideObject.ContainsKey ("legInt")) {
-                            eShowLITog = overrideObject ["legInt"].ToObject <bool> ();
+                        var showLIToggle = showVendor && (vendorRecord.ContainsKey ("legIntPurposes") && vendorRecord ["legIntPurposes"].ToObject <JArray> ().Count > 0);
+                        if (showLIToggle && overrideObject != null && overrideObject.ContainsKey ("legInt")) {
+                            showLIToggle = overrideObject ["legInt"].ToObject <bool> ();
 						}
 						
-                        var vLITog = true;
-                        if (eShowLITog && m_vendorLIUserSelections != null && m_vendorLIUserSelections.ContainsKey (vendorId)) {
-                            vLITog = m_vendorLIUserSelections [vendorId].ToObject <bool> ();
+                        var liToggleIsOn = true;
+                        if (showLIToggle && m_vendorLIUserSelections != null && m_vendorLIUserSelections.ContainsKey (vendorId)) {
+                            liToggleIsOn = m_vendorLIUserSelections [vendorId].ToObject <bool> ();
 						}
 						
                         var vendorConsentModelIsOptOut = VendorConsentModel.ToLower ().Equals ("opt-out") ? true : false;
-                        var vCTog = vendorConsentModelIsOptOut;
-                        if (eShow && m_vendorConsentUserSelections != null && m_vendorConsentUserSelections.ContainsKey (vendorId)) {
-                            vCTog = m_vendorConsentUserSelections [vendorId].ToObject <bool> ();
+                        var consentToggleIsOn = vendorConsentModelIsOptOut;
+                        if (showVendor && m_vendorConsentUserSelections != null && m_vendorConsentUserSelections.ContainsKey (vendorId)) {
+                            consentToggleIsOn = m_vendorConsentUserSelections [vendorId].ToObject <bool> ();
 						}
 						
-                        if (eShow) {
+                        if (showVendor) {
                             vendorRecord ["shouldShowVendor"] = true;
-                            if (eShowLITog) {
+                            if (showLIToggle) {
                                 vendorRecord ["shouldShowLegitimateInterestToggleForVendor"] = true;
-                                vendorRecord ["vendorLegitimateInterestToggleIsOn"] = vLITog;
+                                vendorRecord ["vendorLegitimateInterestToggleIsOn"] = liToggleIsOn;
 							}
-                            if (eShowCTog) {
+                            if (showConsentToggle) {
                                 vendorRecord ["shouldShowConsentToggleForVendor"] = true;
-                                vendorRecord ["vendorConsentToggleIsOn"] = vCTog;
+                                vendorRecord ["vendorConsentToggleIsOn"] = consentToggleIsOn;
 							}
 						}
 						
@@ -1330,7 +1330,7 @@ namespace SolviTro {
 		}
 		
         private JArray getConsentPurposesArrayForTCF () {
-            var jArray = new JArray ();
+            var consentedPurposeIds = new JArray ();
             var Culture = m_serverData.GetValue ("culture").ToObject <JObject> ();
             var DomainData = Culture.GetValue ("DomainData").ToObject <JObject> ();
             var Groups = DomainData.GetValue ("Groups").ToObject <JArray> ();
@@ -1341,15 +1341,15 @@ namespace SolviTro {
                         var storedValueForThisCategory = getConsentStatusForCategory (customGroupId);
                         if (storedValueForThisCategory == 1) {
                             var splitPieces = customGroupId.Split ('_', System.StringSplitOptions.None);
-                            jArray.Add (int.Parse (splitPieces.Last ().Trim ()));
+                            consentedPurposeIds.Add (int.Parse (splitPieces.Last ().Trim ()));
 						}
 					}
 				}
 			}
-            return jArray;
+            return consentedPurposeIds;
 		}
         private JArray getConsentLIArrayForTCF () {
-            var jArray = new JArray ();
+            var liPurposeIds = new JArray ();
             var Culture = m_serverData.GetValue ("culture").ToObject <JObject> ();
             var DomainData = Culture.GetValue ("DomainData").ToObject <JObject> ();
             var Groups = DomainData.GetValue ("Groups").ToObject <JArray> ();
@@ -1360,15 +1360,15 @@ namespace SolviTro {
                         var storedValueForThisCategory = getConsentStatusForCategoryLegitimateInterest (customGroupId);
                         if (storedValueForThisCategory) {
                             var splitPieces = customGroupId.Split ('_', System.StringSplitOptions.None);
-                            jArray.Add (int.Parse (splitPieces.Last ().Trim ()));
+                            liPurposeIds.Add (int.Parse (splitPieces.Last ().Trim ()));
 						}
 					}
 				}
 			}
-            return jArray;
+            return liPurposeIds;
 		}
         private JArray getSpecialFeatureArrayForTCF () {
-            var jArray = new JArray ();
+            var optedInSpecialFeatureIds = new JArray ();
             var Culture = m_serverData.GetValue ("culture").ToObject <JObject> ();
             var DomainData = Culture.GetValue ("DomainData").ToObject <JObject> ();
             var Groups = DomainData.GetValue ("Groups").ToObject <JArray> ();
@@ -1379,42 +1379,42 @@ namespace SolviTro {
                         var storedValueForThisCategory = getConsentStatusForCategory (customGroupId);
                         if (storedValueForThisCategory == 1) {
                             var splitPieces = customGroupId.Split ('_', System.StringSplitOptions.None);
-                            jArray.Add (int.Parse (splitPieces.Last ().Trim ()));
+                            optedInSpecialFeatureIds.Add (int.Parse (splitPieces.Last ().Trim ()));
 						}
 					}
 				}
 			}
-            return jArray;
+            return optedInSpecialFeatureIds;
 		}
         private JArray getVendorConsentsArrayForTCF () {
-            var jArray = new JArray ();
+            var consentedVendorIds = new JArray ();
             var vendors = dataForVendorList ["vendors"].ToObject <JArray> ();
             foreach (JObject vendor in vendors) {
                 if (vendor ["shouldShowVendor"].ToObject <bool> ()) {
                     if (vendor ["shouldShowConsentToggleForVendor"].ToObject <bool> ()) {
                         if (vendor ["vendorConsentToggleIsOn"].ToObject <bool> ()) {
                             var vendorId = vendor ["id"].ToString ();
-                            jArray.Add (int.Parse (vendorId));
+                            consentedVendorIds.Add (int.Parse (vendorId));
 						}
 					}
 				}
 			}
-            return jArray;
+            return consentedVendorIds;
 		}
         private JArray getVendorLiArrayForTCF () {
-            var jArray = new JArray ();
+            var liVendorIds = new JArray ();
             var vendors = dataForVendorList ["vendors"].ToObject <JArray> ();
             foreach (JObject vendor in vendors) {
                 if (vendor ["shouldShowVendor"].ToObject <bool> ()) {
                     if (vendor ["shouldShowLegitimateInterestToggleForVendor"].ToObject <bool> ()) {
                         if (vendor ["vendorLegitimateInterestToggleIsOn"].ToObject <bool> ()) {
                             var vendorId = vendor ["id"].ToString ();
-                            jArray.Add (int.Parse (vendorId));
+                            liVendorIds.Add (int.Parse (vendorId));
 						}
 					}
 				}
 			}
-            return jArray;
+            return liVendorIds;
 		}
 		
         private JObject getParentRecordByParentId (string OptanonGroupId, JArray groupsArray) {
@@ -1826,7 +1826,7 @@ namespace SolviTro {
 			}
 		}
 		
-        private async Task <VendorListCallbackPayload> downloadVendorList (JObject domainData) {
+        private async Task <VendorListCallbackPayload> downloadVendorList (JObject serverData) {
             var responseString = "";
             VendorListCallbackPayload? answer = null;
             WebClient? webClient = null;
