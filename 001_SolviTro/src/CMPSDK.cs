@@ -202,8 +202,7 @@ namespace SolviTro {
 			
             loadCache ();
 			
-            Task <initOTSDKDataCallbackPayload> myTask = initOTSDKDataAsync (sdkParams ["storageLocation"], sdkParams ["domainIdentifier"], sdkParams ["languageCode"]);
-            var result = await myTask;
+            var result = await initOTSDKDataAsync (sdkParams ["storageLocation"], sdkParams ["domainIdentifier"], sdkParams ["languageCode"]);
             if (result.hasException) {
                 callback (result);
                 return;
@@ -454,7 +453,6 @@ namespace SolviTro {
             return (TCFv2Encoder.sharedInstance.getAllTCFStringsFromLocalStorage ());
 		}
         public JObject? getVendorPurposeByID (string pID) {
-            JObject? result = null;
             if (m_vendorList != null) {
                 if (m_vendorList.ContainsKey ("purposes")) {
                     var thePurposes = m_vendorList ["purposes"].ToObject <JObject> ();
@@ -463,10 +461,9 @@ namespace SolviTro {
 					}
 				}
 			}
-            return result;
+            return null;
 		}
         public JObject? getVendorSpecialPurposeByID (string pID) {
-            JObject? result = null;
             if (m_vendorList != null) {
                 if (m_vendorList.ContainsKey ("specialPurposes")) {
                     var theSpecialPurposes = m_vendorList ["specialPurposes"].ToObject <JObject> ();
@@ -475,10 +472,9 @@ namespace SolviTro {
 					}
 				}
 			}
-            return result;
+            return null;
 		}
         public JObject? getVendorFeatureByID (string pID) {
-            JObject? result = null;
             if (m_vendorList != null) {
                 if (m_vendorList.ContainsKey ("features")) {
                     var theFeatures = m_vendorList ["features"].ToObject <JObject> ();
@@ -487,10 +483,9 @@ namespace SolviTro {
 					}
 				}
 			}
-            return result;
+            return null;
 		}
         public JObject? getVendorSpecialFeatureByID (string pID) {
-            JObject? result = null;
             if (m_vendorList != null) {
                 if (m_vendorList.ContainsKey ("specialFeatures")) {
                     var theSpecialFeatures = m_vendorList ["specialFeatures"].ToObject <JObject> ();
@@ -499,7 +494,7 @@ namespace SolviTro {
 					}
 				}
 			}
-            return result;
+            return null;
 		}
         public JArray getSavedConsentProfile () {
             var ConsentProfile = new JArray ();
@@ -545,8 +540,7 @@ namespace SolviTro {
                 groupData.Add ("GroupName", Group ["GroupName"]);
                 ConsentProfile.Add (groupData);
 			}
-            var result = ConsentProfile;
-            return result;
+            return ConsentProfile;
 		}
 		
         public void updateConsentValueForCategory (string categoryId, bool consentValue) {
@@ -1054,7 +1048,7 @@ namespace SolviTro {
             var IabV2Data = Domain.GetValue ("IabV2Data").ToObject <JObject> ();
 			
             var dictionaryofvalues = new JObject ();
-            dictionaryofvalues ["Version"] = (int)2;
+            dictionaryofvalues ["Version"] = 2;
             dictionaryofvalues ["Created"] = System.DateTime.Now.ToUniversalTime ();
             dictionaryofvalues ["LastUpdated"] = System.DateTime.Now.ToUniversalTime ();
             dictionaryofvalues ["CmpId"] = IabV2Data ["cmpId"].ToObject <int> ();
@@ -1143,8 +1137,7 @@ namespace SolviTro {
 						}
 					}
 				}
-                var result = new JArray (Groups.OrderBy (obj => (int)obj ["sortOrder"]));
-                return result;
+                return new JArray (Groups.OrderBy (obj => (int)obj ["sortOrder"]));
 			} catch (Exception e) {
                 throw e;
 			} finally {
@@ -1239,8 +1232,7 @@ namespace SolviTro {
             result ["rejectAllButtonText"] = DomainData ["PCenterRejectAllButtonText"].ToString ().Trim ();
             result ["showRejectAllButton"] = DomainData ["PCenterShowRejectAllButton"].ToObject <bool> ();
 			
-            var returnValue = result;
-            return returnValue;
+            return result;
 		}
 		
         private void buildDataForVenderlistUI () {
@@ -1558,11 +1550,10 @@ namespace SolviTro {
                             removeItemFromSendQueue (0);
                             return;
 						}
-                        var purposesArray = JArray.Parse (((JToken)sendQueue.First).ToString ());
+                        var purposesArray = JArray.Parse (sendQueue.First.ToString ());
                         removeItemFromSendQueue (0);
 						
-                        Task <UploadToCMPCallbackPayload> uploadTask = uploadConsentToCMP (purposesArray);
-                        var result = await uploadTask;
+                        var result = await uploadConsentToCMP (purposesArray);
                         if (result.hasException) {
                             transmissionErrorCount += 1;
                             if (transmissionErrorCount <= 10) {
@@ -1655,9 +1646,9 @@ namespace SolviTro {
                 sendQueue = JArray.Parse (Preferences.Get ("SolviTro_SendQueue", ""));
 			}
             if (isRedo) {
-                sendQueue.Insert (0, ((JToken)purposesArray).ToString (Newtonsoft.Json.Formatting.None));
+                sendQueue.Insert (0, purposesArray.ToString (Newtonsoft.Json.Formatting.None));
 			} else {
-                sendQueue.Add (((JToken)purposesArray).ToString (Newtonsoft.Json.Formatting.None));
+                sendQueue.Add (purposesArray.ToString (Newtonsoft.Json.Formatting.None));
 			}
             Preferences.Set ("SolviTro_SendQueue", sendQueue.ToString (Newtonsoft.Json.Formatting.None));
             if (!isRedo) {
@@ -1804,8 +1795,7 @@ namespace SolviTro {
 				
                 Preferences.Set ("SolviTroOTTData", m_serverData.ToString (Newtonsoft.Json.Formatting.None));
                 //now download Vendor List if needed
-                Task <VendorListCallbackPayload> geVendorListTask = downloadVendorList (m_serverData);
-                var vendorListDownloadResult = await geVendorListTask;
+                var vendorListDownloadResult = await downloadVendorList (m_serverData);
                 if (vendorListDownloadResult.hasException) {
                     answer.exception = vendorListDownloadResult.exception;
                     answer.hasException = vendorListDownloadResult.hasException;
@@ -1918,7 +1908,7 @@ namespace SolviTro {
                 webClient.Headers.Add ("Content-Type", "application/json");
                 webClient.Headers.Add ("cache-control", "no-cache");
                 var uri = new Uri (ConsentApi);
-                string responseString = await webClient.UploadStringTaskAsync (uri, ((JToken)payload).ToString ());
+                string responseString = await webClient.UploadStringTaskAsync (uri, payload.ToString ());
                 answer.serverResponse = JObject.Parse (responseString);
                 return answer;
 			} catch (WebException ex) {
