@@ -34,23 +34,29 @@ namespace TELMEVO.Droid.CustomRenderer
         {
             base.OnElementChanged(e);
 
+            if (e.OldElement != null)
+            {
+                e.OldElement.SegmentsChanged -= Element_SegmentsChanged;
+                e.OldElement.ItemSelected -= Element_ItemSelected;
+            }
+
             if (e.NewElement != null)
             {
-                RsSegmentedControl c = e.NewElement;
+                RsSegmentedControl segmentedControl = e.NewElement;
                 if (Control == null)
                 {
                     var radioGroup = new RadioGroup(Context)
                     {
                         Orientation = Orientation.Horizontal,
-                        Background = ColorBox(Color.Transparent, c.NormalColor.Color, 1)
+                        Background = ColorBox(Color.Transparent, segmentedControl.NormalColor.Color, 1)
                     };
                     radioGroup.SetPadding(4 * px, 4 * px, 1 * px, 4 * px);
                     radioGroup.SetMinimumHeight(30 * px);
                     SetNativeControl(radioGroup);
-                    Element.SegmentsChanged += Element_SegmentsChanged;
-                    Element.ItemSelected += Element_ItemSelected;
                     Control.SetOnCheckedChangeListener(this);
                 }
+                segmentedControl.SegmentsChanged += Element_SegmentsChanged;
+                segmentedControl.ItemSelected += Element_ItemSelected;
             }
 
             if (Control != null && Element != null)
@@ -72,7 +78,7 @@ namespace TELMEVO.Droid.CustomRenderer
         private Drawable ColorBox(Color backgroundColor, Color borderColor, int borderWidth)
         {
             var gd = ColorBox(backgroundColor) as GradientDrawable;
-            gd.SetStroke(System.Convert.ToInt32(px) * borderWidth, borderColor.ToAndroid());
+            gd.SetStroke(px * borderWidth, borderColor.ToAndroid());
             return gd;
         }
 
@@ -171,8 +177,11 @@ namespace TELMEVO.Droid.CustomRenderer
         /// <param name="disposing"></param>
         protected override void Dispose(bool disposing)
         {
-            Element.SegmentsChanged -= Element_SegmentsChanged;
-            Element.ItemSelected -= Element_ItemSelected;
+            if (Element != null)
+            {
+                Element.SegmentsChanged -= Element_SegmentsChanged;
+                Element.ItemSelected -= Element_ItemSelected;
+            }
             base.Dispose(disposing);
         }
     }

@@ -20,14 +20,16 @@ namespace TELMEVO.Droid.CustomRenderer
         {
             base.OnElementChanged(e);
 
-            RsButton oldButton = e.NewElement as RsButton;
+            RsButton button = e.NewElement as RsButton;
+            if (button == null)
+                return;
 
             var nativeButton = Control;
             var csl = new Android.Content.Res.ColorStateList(new int[][] { new int[] { Android.Resource.Attribute.StateEnabled },
                                                                             new int[] { -Android.Resource.Attribute.StateEnabled },
             },
 
-            new int[] { oldButton.TextColor.ToAndroid(),
+            new int[] { button.TextColor.ToAndroid(),
                         new RSColor(RSColor.ColorClass.grey, 9).Color.ToAndroid() });
 
             nativeButton.SetTextColor(csl);
