@@ -19,7 +19,7 @@ namespace TELMEVO.Data
                 // Channel List is a computed list of channel numbers, each element
                 // containing the channel number and the center frequency
                 
-                if (channelList == null || channelListSource == null || !channelListSource.SequenceEqual(this))
+                if (channelList == null || !channelListSource.SequenceEqual(this))
                 {
                     channelListSource = this.ToArray();
                     channelList = new Dictionary<int, float>();
