@@ -1163,7 +1163,9 @@ namespace SolviTro {
 				}
                 var destinationPath = $"{Environment.GetFolderPath (Environment.SpecialFolder.MyDocuments)}/{"bannerBrandingLogo"}.{extension}";
                 Preferences.Set ("brandingLogoPath", destinationPath);
-                wc.DownloadFile (new Uri (downloadUrl), destinationPath);
+                if (Connectivity.NetworkAccess == NetworkAccess.Internet) { // offline the logo downloaded before stays
+                    wc.DownloadFile (new Uri (downloadUrl), destinationPath);
+				}
 			}
 			
             result ["backgroundColor"] = "";
@@ -1457,7 +1459,7 @@ namespace SolviTro {
         private void processSyncRules () {
             if (m_serverData.Properties ().Select (p => p.Name).ToList ().Contains ("profile")) {
                 var profileSection = m_serverData ["profile"].ToObject <JObject> ();
-                var syncSection = profileSection ["sync"].ToObject <JObject> ();
+                var syncSection = profileSection ["sync"]?.ToObject <JObject> ();
                 if (syncSection != null && syncSection.Properties ().Select (p => p.Name).ToList ().Contains ("preferences")) {
                     var preferenceRecords = syncSection ["preferences"].ToObject <JArray> ();
                     if (preferenceRecords.Count > 0) {

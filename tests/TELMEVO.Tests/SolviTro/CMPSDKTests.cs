@@ -51,8 +51,8 @@ public class CMPSDKTests : SdkTest
         Assert.Equal(HttpStatusCode.NotFound, ((HttpWebResponse)((WebException)result.exception!).Response!).StatusCode);
     }
 
-    // The app started again offline in a new process, as on a device: the SDK starts from what the online start cached
-    // and builds the TCF strings again from the stored category consents
+    // The app started again offline in a new process, as on a device with no network: the SDK starts from what the online
+    // start cached, keeps the logo it downloaded, and builds the TCF strings again from the stored category consents
     [Fact]
     public async Task Init_OfflineInANewStartOfTheApp_BuildsFromTheCache()
     {
@@ -66,6 +66,7 @@ public class CMPSDKTests : SdkTest
             WorkingDirectory = Directory.CreateTempSubdirectory().FullName,
         };
         start.Environment["ESSENTIALS_NETWORK_ACCESS"] = "None";
+        start.Environment["http_proxy"] = "http://127.0.0.1:9";
 
         using var app = Process.Start(start)!;
         await app.StandardOutput.ReadToEndAsync();
@@ -75,6 +76,26 @@ public class CMPSDKTests : SdkTest
         var stored = JsonNode.Parse(File.ReadAllText(Environment.GetEnvironmentVariable("ESSENTIALS_PREFERENCES_FILE")!))!;
         Assert.StartsWith("C", (string?)stored["IABTCF_TCString"]);
         Assert.Equal(purposeConsents, (string?)stored["IABTCF_PurposeConsents"]);
+        Assert.True(File.Exists((string?)stored["brandingLogoPath"]));
+    }
+
+    [Fact]
+    public async Task Init_ProfileWithoutSync_BuildsTheData()
+    {
+        using var client = new HttpClient();
+        client.DefaultRequestHeaders.Add("application", "telmevo-app");
+        client.DefaultRequestHeaders.Add("lang", "en");
+        var data = JObject.Parse(await client.GetStringAsync(CmpServerFixture.DomainDataUrl));
+        data["profile"] = new JObject();
+        var file = Path.Combine(Directory.CreateTempSubdirectory().FullName, "applicationdata.json");
+        File.WriteAllText(file, data.ToString());
+        var parameters = Parameters();
+        parameters["domaindata_url"] = new Uri(file).AbsoluteUri;
+
+        var result = await Init(parameters);
+
+        Assert.False(result.hasException, result.exception?.Message);
+        Assert.Equal(10, result.groupsDataForUIBinding!.Count);
     }
 
     [Fact]
